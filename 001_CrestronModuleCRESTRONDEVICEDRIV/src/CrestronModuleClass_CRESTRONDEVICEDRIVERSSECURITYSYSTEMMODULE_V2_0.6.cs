@@ -913,6 +913,15 @@ namespace CrestronModule_CRESTRONDEVICEDRIVERSSECURITYSYSTEMMODULE_V2_0
             
         }
         
+        public override void LogosSimplSharpInitialize()
+        {
+            SIMPLSHARPCOMPONENT  = new RADCommon.Devices.SecuritySystem.SimplSecuritySystem();
+            SYSTEMMODULE  = new Crestron.RAD.SystemManager.SMWrapper();
+            
+        }
+        
+        public CrestronModuleClass_CRESTRONDEVICEDRIVERSSECURITYSYSTEMMODULE_V2_0 ( string InstanceName, string ReferenceID, CrestronStringEncoding nEncodingType ) : base( InstanceName, ReferenceID, nEncodingType ) {}
+        
         
     }
 }

@@ -511,5 +511,13 @@ namespace CrestronModule_CRESTRONDEVICEDRIVERSSECURITYSYSTEMMODULE_V2_0
         /// SplusNVRAM storage object for values that persist in non-volatile memory.
         /// </summary>
         private SplusNVRAM _SplusNVRAM;
+        
+        [SplusStructAttribute(-1, true, false)]
+        public class SplusNVRAM : SplusStructureBase
+        {
+        
+            public SplusNVRAM( SplusObject __caller__ ) : base( __caller__ ) {}
+            
+        }
     }
 }
