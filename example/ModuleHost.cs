@@ -4,6 +4,7 @@
  * that changed. Each line it takes is one of:
  *   load <name> security|zone [PARAM=value ...]
  *   <name>.<INPUT>=<value>   or   <name>.<ARRAY>[<i>]=<value>
+ *   manifest <uniqueId> <driverFile> <ip> <port>   (the system manager reports a new entry)
  * Text values take \r, \n and \xNN escapes; lines starting with # are skipped.
  */
 using System;
@@ -12,6 +13,7 @@ using System.Globalization;
 using System.Linq;
 using System.Text;
 using Crestron.Logos.SplusObjects;
+using Crestron.RAD.SystemManager;
 using SecurityModule = CrestronModule_CRESTRONDEVICEDRIVERSSECURITYSYSTEMMODULE_V2_0.CrestronModuleClass_CRESTRONDEVICEDRIVERSSECURITYSYSTEMMODULE_V2_0;
 using ZoneModule = CrestronModule_CRESTRONDEVICEDRIVERSSECURITYSYSTEMZONEMODULE_V1_0.CrestronModuleClass_CRESTRONDEVICEDRIVERSSECURITYSYSTEMZONEMODULE_V1_0;
 
@@ -38,7 +40,9 @@ namespace ExampleHost
             if ( line.Length == 0 || line.StartsWith( "#" ) ) return printed;
             try
             {
-                if ( line.StartsWith( "load " ) ) Load( line.Split( ' ', StringSplitOptions.RemoveEmptyEntries ) );
+                string[] words = line.Split( ' ', StringSplitOptions.RemoveEmptyEntries );
+                if ( words[0] == "load" ) Load( words );
+                else if ( words[0] == "manifest" && words.Length == 5 ) SMWrapper.UpdateManifest( words[1], words[2], words[3], ushort.Parse( words[4], CultureInfo.InvariantCulture ) );
                 else SetInput( line );
             }
             catch ( Exception e ) when ( e is ArgumentException || e is FormatException || e is OverflowException )
@@ -127,15 +131,14 @@ namespace ExampleHost
 
         static bool IsOutput( Signal signal )
         {
-            return signal is DigitalOutput || signal is AnalogOutput || signal is StringOutput;
+            return signal is UshortOutput || signal is StringOutput;
         }
 
         static string Text( Signal signal )
         {
             switch ( signal )
             {
-                case DigitalOutput d: return d.Value.ToString( CultureInfo.InvariantCulture );
-                case AnalogOutput a: return a.Value.ToString( CultureInfo.InvariantCulture );
+                case UshortOutput output: return output.Value.ToString( CultureInfo.InvariantCulture );
                 case DigitalInput d: return d.Value.ToString( CultureInfo.InvariantCulture );
                 case AnalogInput a: return a.UshortValue.ToString( CultureInfo.InvariantCulture );
                 default: return signal.ToString();

@@ -155,10 +155,11 @@ namespace Crestron.Logos.SplusObjects
         public BufferInput Input { get; }
     }
 
-    public class DigitalOutput : Signal
+    /// <summary>A digital or analog output: a change of value is a change.</summary>
+    public abstract class UshortOutput : Signal
     {
         ushort value;
-        public DigitalOutput( uint index, SplusObject owner ) : base( index, index ) {}
+        protected UshortOutput( uint index ) : base( index, index ) {}
         public ushort Value
         {
             get { return value; }
@@ -166,15 +167,14 @@ namespace Crestron.Logos.SplusObjects
         }
     }
 
-    public class AnalogOutput : Signal
+    public class DigitalOutput : UshortOutput
     {
-        ushort value;
-        public AnalogOutput( uint index, SplusObject owner ) : base( index, index ) {}
-        public ushort Value
-        {
-            get { return value; }
-            set { if ( this.value != value ) { this.value = value; Changes++; } }
-        }
+        public DigitalOutput( uint index, SplusObject owner ) : base( index ) {}
+    }
+
+    public class AnalogOutput : UshortOutput
+    {
+        public AnalogOutput( uint index, SplusObject owner ) : base( index ) {}
     }
 
     public class StringOutput : Signal

@@ -705,8 +705,8 @@ public void NAVIGATIONSUPPORTSCALLBACK(ushort ARROWKEYSS, ushort CLEARS, ushort 
 }
 
 /// <summary>
-/// Copies the keypad key support flags to their outputs, one parameter per output, in the order
-/// written below.
+/// Copies each keypad key support flag to the output of the same name. The driver passes the dash
+/// flag before the period flag.
 /// </summary>
 public void KEYPADSUPPORTSCALLBACK(ushort KEYPADNUMBERS, ushort KEYPADPOUNDS, ushort KEYPADASTERISKS, ushort KEYPADBACKSPACES, ushort DASHS, ushort PERIODS, ushort ENTERS)
     {
@@ -722,9 +722,9 @@ public void KEYPADSUPPORTSCALLBACK(ushort KEYPADNUMBERS, ushort KEYPADPOUNDS, us
         __context__.SourceCodeLine = 942;
         SUPPORTSKEYPADBACKSPACE  .Value = (ushort) ( KEYPADBACKSPACES ) ; 
         __context__.SourceCodeLine = 943;
-        SUPPORTSPERIOD  .Value = (ushort) ( DASHS ) ; 
+        SUPPORTSPERIOD  .Value = (ushort) ( PERIODS ) ; 
         __context__.SourceCodeLine = 944;
-        SUPPORTSDASH  .Value = (ushort) ( PERIODS ) ; 
+        SUPPORTSDASH  .Value = (ushort) ( DASHS ) ; 
         __context__.SourceCodeLine = 945;
         SUPPORTSENTER  .Value = (ushort) ( ENTERS ) ; 
         

@@ -306,6 +306,7 @@ private void REGISTERDELEGATES (  Crestron.Logos.SplusObjects.SplusExecutionCont
         SIMPLSHARPCOMPONENT . PacketTxUpdated  = (RADCommon.Devices.SecuritySystem.PacketTxUpdatedDelegate) PACKETTXCALLBACK; 
         __context__.SourceCodeLine = 1087;
         SIMPLSHARPCOMPONENT . RxOutDel  = (RADCommon.Devices.SecuritySystem.RxOutDelegate) RXOUTUPDATECALLBACK; 
+        SIMPLSHARPCOMPONENT . LogOut  = (Crestron.RAD.Common.BasicDriver.LogOutDelegate) LOGOUTCALLBACK; 
         __context__.SourceCodeLine = 1088;
         SIMPLSHARPCOMPONENT . AreaListChanged  = (RADCommon.Devices.SecuritySystem.AreaListUpdated) AREALISTCHANGEDEVENT; 
         __context__.SourceCodeLine = 1089;
