@@ -1,8 +1,9 @@
 /*
  * Stand-in for the driver framework's security-system driver and the panel behind it. The driver
  * file (JSON) describes the driver and the panel: its strings, what it supports, its areas, LEDs,
- * function buttons and user settings. Commands go to the panel as text lines on TX; the lines the
- * panel sends on RX report alarms, keypad text, LEDs and authentication.
+ * function buttons, user settings and zones. Commands go to the panel as text lines on TX; the
+ * lines the panel sends on RX report alarms, keypad text, LEDs, authentication and zone states.
+ * Zone modules join the zones of the driver registered under their main module's id.
  */
 using System;
 using System.Collections.Generic;
@@ -83,6 +84,10 @@ namespace RADCommon.Devices.SecuritySystem
         const ushort Disarmed = 0, ArmedStay = 1, ArmedAway = 2;
         static readonly JsonSerializerOptions FileOptions = new JsonSerializerOptions { PropertyNameCaseInsensitive = true };
         static readonly Dictionary<string, SimplSecuritySystem> MainModules = new Dictionary<string, SimplSecuritySystem>();
+        static readonly List<SimplSecurityZoneModule> ZoneModules = new List<SimplSecurityZoneModule>();
+        /// <summary>A zone's states in the order the panel's lines name them; OK is derived.</summary>
+        internal static readonly string[] ZoneStateNames = { "BYPASSED", "FAULTED", "MISSING", "LOWBATTERY", "TAMPER" };
+        internal const int Bypassed = 0;
 
         class Area
         {
@@ -96,6 +101,8 @@ namespace RADCommon.Devices.SecuritySystem
         string loadedPath;
         string passcode = "";
         Area[] areas = new Area[0];
+        ushort[][] zones = new ushort[0][];
+        string registeredId;
         readonly string[] userAttributeValues = new string[50];
 
         public void Initialize4( string path, int id, string host, int port, int logging, int adapterType, int useDefaultDirectory )
@@ -123,6 +130,7 @@ namespace RADCommon.Devices.SecuritySystem
             driver = file;
             loadedPath = fullPath;
             areas = file.Areas.Select( name => new Area { Name = name } ).ToArray();
+            zones = file.Zones.Select( name => new ushort[ZoneStateNames.Length] ).ToArray();
 
             DriverLoadedCallback?.Invoke( 1, (ushort)port, reboot );
             PacketTxUpdated?.Invoke( SimplSetComportSpec( (ushort)port ) );
@@ -163,6 +171,7 @@ namespace RADCommon.Devices.SecuritySystem
             SystemStateChanged?.Invoke();
             ConnectionChanged( 1 );
             Log( "Connected to " + host + ":" + port );
+            UpdateZoneModules();
         }
 
         /// <summary>The serial port's settings as the panel wants them, e.g. "COM2 9600,N,8,1".</summary>
@@ -172,6 +181,28 @@ namespace RADCommon.Devices.SecuritySystem
         public void RegisterMainModule( string uniqueId )
         {
             MainModules[uniqueId] = this;
+            registeredId = uniqueId;
+            UpdateZoneModules();
+        }
+
+        /// <summary>Joins a zone module to its main module now, or when that registers.</summary>
+        internal static void RegisterZoneModule( SimplSecurityZoneModule zone )
+        {
+            ZoneModules.Add( zone );
+            if ( MainModules.TryGetValue( zone.MainModuleId, out var main ) ) main.UpdateZoneModule( zone );
+            else zone.ModuleRegistrationUpdated?.Invoke( 0 );
+        }
+
+        internal void PollZone( SimplSecurityZoneModule zone )
+        {
+            Send( "ZONE " + zone.ZoneIndex + " POLL" );
+            ReportZone( zone );
+        }
+
+        internal void BypassZone( SimplSecurityZoneModule zone, ushort bypassed )
+        {
+            Send( "ZONE " + zone.ZoneIndex + ( bypassed == 1 ? " BYPASS" : " UNBYPASS" ) );
+            SetZoneState( zone.ZoneIndex, Bypassed, bypassed );
         }
 
         /// <summary>The passcode sent with area commands.</summary>
@@ -234,7 +265,8 @@ namespace RADCommon.Devices.SecuritySystem
 
         /// <summary>
         /// A line from the panel: ALARM area type (2 fire, 3 burglary, 4 medical, 5 tamper, 0
-        /// clears the area's alarms), TEXT line1|line2, LED index state or AUTH status.
+        /// clears the area's alarms), TEXT line1|line2, LED index state, AUTH status or ZONE zone
+        /// state 0|1, the state being one of ZoneStateNames.
         /// </summary>
         protected override void HandleLine( string line )
         {
@@ -252,6 +284,9 @@ namespace RADCommon.Devices.SecuritySystem
                 KeypadLedStatusChanged?.Invoke( first, second );
             else if ( words[0] == "AUTH" && words.Length == 2 && ushort.TryParse( words[1], out first ) )
                 DriverAuthenticationUpdateCallback?.Invoke( first );
+            else if ( words[0] == "ZONE" && words.Length == 4 && ushort.TryParse( words[1], out first ) && first >= 1 && first <= zones.Length
+                      && Array.IndexOf( ZoneStateNames, words[2] ) >= 0 && ( words[3] == "0" || words[3] == "1" ) )
+                SetZoneState( first, Array.IndexOf( ZoneStateNames, words[2] ), (ushort)( words[3] == "1" ? 1 : 0 ) );
             else
                 Log( "Unknown panel line: " + line );
         }
@@ -282,6 +317,46 @@ namespace RADCommon.Devices.SecuritySystem
             AreaAlarmStateChanged2?.Invoke( area );
             SystemAlarmsChanged?.Invoke();
         }
+
+        void UpdateZoneModules()
+        {
+            if ( registeredId == null ) return;
+            foreach ( var zone in ZoneModules.Where( z => z.MainModuleId == registeredId ) )
+                UpdateZoneModule( zone );
+        }
+
+        /// <summary>Joins the zone module when the loaded driver has its zone, and reports that zone.</summary>
+        void UpdateZoneModule( SimplSecurityZoneModule zone )
+        {
+            bool known = loadedPath != null && zone.ZoneIndex >= 1 && zone.ZoneIndex <= zones.Length;
+            zone.System = known ? this : null;
+            zone.ModuleRegistrationUpdated?.Invoke( Flag( known ) );
+            if ( !known ) return;
+            zone.StatesSupportedUpdated?.Invoke( Supports( "ZoneOk" ), Supports( "ZoneBypassed" ), Supports( "ZoneFaulted" ), Supports( "ZoneMissing" ), Supports( "ZoneLowBattery" ), Supports( "ZoneTamper" ) );
+            zone.FunctionsSupportedUpdated?.Invoke( Supports( "ZonePoll" ) );
+            zone.LabelUpdated?.Invoke( driver.Zones[zone.ZoneIndex - 1] );
+            ReportZone( zone );
+        }
+
+        void ReportZone( SimplSecurityZoneModule zone )
+        {
+            zone.OkStateUpdated?.Invoke( ZoneOk( zone.ZoneIndex ) );
+            for ( int state = 0; state < ZoneStateNames.Length; state++ )
+                zone.StateUpdated( state, zones[zone.ZoneIndex - 1][state] );
+        }
+
+        void SetZoneState( int zone, int state, ushort value )
+        {
+            zones[zone - 1][state] = value;
+            foreach ( var module in ZoneModules.Where( z => z.System == this && z.ZoneIndex == zone ) )
+            {
+                module.StateUpdated( state, value );
+                module.OkStateUpdated?.Invoke( ZoneOk( zone ) );
+            }
+        }
+
+        /// <summary>OK while the zone is neither faulted, missing, low on battery nor tampered with.</summary>
+        ushort ZoneOk( int zone ) { return Flag( zones[zone - 1].Where( ( value, state ) => state != Bypassed ).All( value => value == 0 ) ); }
 
         void SetAreaState( ushort area, ushort code )
         {
@@ -326,6 +401,7 @@ namespace RADCommon.Devices.SecuritySystem
         public List<string> Areas { get; set; } = new List<string>();
         public List<string> Leds { get; set; } = new List<string>();
         public List<string> FunctionButtons { get; set; } = new List<string>();
+        public List<string> Zones { get; set; } = new List<string>();
         public List<UserAttribute> UserAttributes { get; set; } = new List<UserAttribute>();
 
         public class UserAttribute

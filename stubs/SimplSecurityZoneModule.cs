@@ -1,6 +1,6 @@
 /*
- * Stand-in for the driver framework's zone module, which joins one zone module to the zone of the
- * security system registered under an id.
+ * Stand-in for the driver framework's zone module, which joins one zone module to a zone of the
+ * security-system driver registered under the main module's id, and passes that zone's states on.
  */
 using Crestron.SimplSharp;
 
@@ -30,9 +30,34 @@ namespace RADCommon.Devices.SecuritySystem
         public FunctionsSupportedUpdate FunctionsSupportedUpdated;
         public LabelUpdate LabelUpdated;
 
-        public void RegisterZoneModule( string mainModuleId, int zoneIndex ) {}
-        public void Poll() {}
-        public void Bypass() {}
-        public void Unbypass() {}
+        internal string MainModuleId { get; private set; }
+        internal int ZoneIndex { get; private set; }
+        /// <summary>The driver this zone module is joined to; null while it is not.</summary>
+        internal SimplSecuritySystem System { get; set; }
+
+        /// <summary>Joins the zone numbered zoneIndex (from 1) of the main module under mainModuleId.</summary>
+        public void RegisterZoneModule( string mainModuleId, int zoneIndex )
+        {
+            MainModuleId = mainModuleId;
+            ZoneIndex = zoneIndex;
+            SimplSecuritySystem.RegisterZoneModule( this );
+        }
+
+        public void Poll() { System?.PollZone( this ); }
+        public void Bypass() { System?.BypassZone( this, 1 ); }
+        public void Unbypass() { System?.BypassZone( this, 0 ); }
+
+        /// <summary>Passes one state on, numbered as SimplSecuritySystem.ZoneStateNames.</summary>
+        internal void StateUpdated( int state, ushort value )
+        {
+            switch ( state )
+            {
+                case 0: BypassedStateUpdated?.Invoke( value ); break;
+                case 1: FaultedStateUpdated?.Invoke( value ); break;
+                case 2: MissingStateUpdated?.Invoke( value ); break;
+                case 3: LowBatteryStateUpdated?.Invoke( value ); break;
+                case 4: TamperStateUpdated?.Invoke( value ); break;
+            }
+        }
     }
 }

@@ -27,10 +27,20 @@ class Session
     /// <summary>Loaded, with logging on, port 2 and the example driver file, and initialized.</summary>
     public static Session Initialized( string transport = "Serial" )
     {
-        var session = new Session( transport );
-        session.Run( "panel.ENABLELOGGING=1", "panel.PORT=2", "panel.IPADDRESS=127.0.0.1", "panel.FILE=" + DriverFile );
-        session.Push( "panel.INITIALIZE" );
-        return session;
+        return new Session( transport ).Initialize();
+    }
+
+    public Session Initialize()
+    {
+        Run( "panel.ENABLELOGGING=1", "panel.PORT=2", "panel.IPADDRESS=127.0.0.1", "panel.FILE=" + DriverFile );
+        Push( "panel.INITIALIZE" );
+        return this;
+    }
+
+    /// <summary>Loads a zone module joined to this session's security-system module.</summary>
+    public List<string> LoadZone( string name, int zoneIndex )
+    {
+        return Run( "load " + name + " zone MAINMODULEID=" + Id + " ZONESYSTEMINDEX=" + zoneIndex );
     }
 
     /// <summary>A copy of the example driver file with a change made to it.</summary>
