@@ -10,7 +10,7 @@ using Amib.Threading.Internal;
 
 namespace Crestron.Logos.SplusObjects
 {
-    public enum CrestronStringEncoding { Ascii, Utf16 }
+    public enum CrestronStringEncoding { Ascii }
 
     /// <summary>Anything with a place in a module's signal lists.</summary>
     public abstract class Signal
@@ -70,11 +70,11 @@ namespace Crestron.Logos.SplusObjects
     public class StringInput : Signal
     {
         protected string text = "";
+        readonly int maxLength;
         public StringInput( uint index, int maxLength, SplusObject owner ) : this( index, index, maxLength, owner ) {}
-        public StringInput( uint index, uint baseIndex, int maxLength, SplusObject owner ) : base( index, baseIndex ) { MaxLength = maxLength; }
-        public int MaxLength { get; }
+        public StringInput( uint index, uint baseIndex, int maxLength, SplusObject owner ) : base( index, baseIndex ) { this.maxLength = maxLength; }
         public List<InputChangeHandlerWrapper> OnSerialChange { get; } = new List<InputChangeHandlerWrapper>();
-        /// <summary>Setting stores the text cut to MaxLength and runs the change handlers.</summary>
+        /// <summary>Setting stores the text cut to the maximum length and runs the change handlers.</summary>
         public string Value
         {
             get { return text; }
@@ -86,7 +86,7 @@ namespace Crestron.Logos.SplusObjects
             foreach ( var handler in OnSerialChange.ToArray() )
                 handler.Invoke( new SignalEventArgs( this ) );
         }
-        protected string Cut( string s ) { return s.Length > MaxLength ? s.Substring( 0, MaxLength ) : s; }
+        protected string Cut( string s ) { return s.Length > maxLength ? s.Substring( 0, maxLength ) : s; }
         public override string ToString() { return text; }
     }
 
@@ -219,12 +219,12 @@ namespace Crestron.Logos.SplusObjects
     public class CrestronString
     {
         string value = "";
-        public CrestronString( CrestronStringEncoding encoding, int maxLength, SplusObject owner ) { MaxLength = maxLength; }
-        public int MaxLength { get; }
+        readonly int maxLength;
+        public CrestronString( CrestronStringEncoding encoding, int maxLength, SplusObject owner ) { this.maxLength = maxLength; }
         public void UpdateValue( object value )
         {
             string s = value?.ToString() ?? "";
-            this.value = s.Length > MaxLength ? s.Substring( 0, MaxLength ) : s;
+            this.value = s.Length > maxLength ? s.Substring( 0, maxLength ) : s;
         }
         public static string operator +( CrestronString a, string b ) { return a.ToString() + b; }
         public override string ToString() { return value; }
