@@ -24,7 +24,6 @@ namespace ExampleHost
         class LoadedModule
         {
             public string Name;
-            public SplusObject Module;
             /// <summary>Every signal by the name the module gives it, NAME or NAME[i] for array elements.</summary>
             public Dictionary<string, Signal> Signals;
             public Dictionary<Signal, int> Reported = new Dictionary<Signal, int>();
@@ -76,7 +75,7 @@ namespace ExampleHost
             else throw new ArgumentException( "unknown module kind " + words[2] );
 
             module.LogosSplusInitialize();
-            var loaded = new LoadedModule { Name = name, Module = module, Signals = SignalsOf( module ) };
+            var loaded = new LoadedModule { Name = name, Signals = SignalsOf( module ) };
             foreach ( string setting in words.Skip( 3 ) )
             {
                 int equals = setting.IndexOf( '=' );

@@ -86,8 +86,8 @@ namespace RADCommon.Devices.SecuritySystem
         static readonly Dictionary<string, SimplSecuritySystem> MainModules = new Dictionary<string, SimplSecuritySystem>();
         static readonly List<SimplSecurityZoneModule> ZoneModules = new List<SimplSecurityZoneModule>();
         /// <summary>A zone's states in the order the panel's lines name them; OK is derived.</summary>
-        internal static readonly string[] ZoneStateNames = { "BYPASSED", "FAULTED", "MISSING", "LOWBATTERY", "TAMPER" };
-        internal const int Bypassed = 0;
+        static readonly string[] ZoneStateNames = { "BYPASSED", "FAULTED", "MISSING", "LOWBATTERY", "TAMPER" };
+        const int Bypassed = 0;
 
         class Area
         {
@@ -272,6 +272,7 @@ namespace RADCommon.Devices.SecuritySystem
         {
             string[] words = line.Split( ' ' );
             ushort first = 0, second = 0;
+            int zoneState = words.Length == 4 ? Array.IndexOf( ZoneStateNames, words[2] ) : -1;
             bool numbers = words.Length == 3 && ushort.TryParse( words[1], out first ) && ushort.TryParse( words[2], out second );
             if ( words[0] == "ALARM" && numbers && AreaAt( first ) != null && ( second == 0 || ( second >= 2 && second <= 5 ) ) )
                 ReportAlarm( first, second );
@@ -284,9 +285,9 @@ namespace RADCommon.Devices.SecuritySystem
                 KeypadLedStatusChanged?.Invoke( first, second );
             else if ( words[0] == "AUTH" && words.Length == 2 && ushort.TryParse( words[1], out first ) )
                 DriverAuthenticationUpdateCallback?.Invoke( first );
-            else if ( words[0] == "ZONE" && words.Length == 4 && ushort.TryParse( words[1], out first ) && first >= 1 && first <= zones.Length
-                      && Array.IndexOf( ZoneStateNames, words[2] ) >= 0 && ( words[3] == "0" || words[3] == "1" ) )
-                SetZoneState( first, Array.IndexOf( ZoneStateNames, words[2] ), (ushort)( words[3] == "1" ? 1 : 0 ) );
+            else if ( words[0] == "ZONE" && zoneState >= 0 && ushort.TryParse( words[1], out first ) && first >= 1 && first <= zones.Length
+                      && ( words[3] == "0" || words[3] == "1" ) )
+                SetZoneState( first, zoneState, (ushort)( words[3] == "1" ? 1 : 0 ) );
             else
                 Log( "Unknown panel line: " + line );
         }

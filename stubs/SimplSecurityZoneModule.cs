@@ -47,7 +47,7 @@ namespace RADCommon.Devices.SecuritySystem
         public void Bypass() { System?.BypassZone( this, 1 ); }
         public void Unbypass() { System?.BypassZone( this, 0 ); }
 
-        /// <summary>Passes one state on, numbered as SimplSecuritySystem.ZoneStateNames.</summary>
+        /// <summary>Passes one state on: 0 bypassed, 1 faulted, 2 missing, 3 low battery, 4 tamper.</summary>
         internal void StateUpdated( int state, ushort value )
         {
             switch ( state )
