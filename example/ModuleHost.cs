@@ -35,7 +35,7 @@ namespace ExampleHost
         public IReadOnlyList<string> Execute( string line )
         {
             var printed = new List<string>();
-            line = line.Trim();
+            line = line.TrimStart();
             if ( line.Length == 0 || line.StartsWith( "#" ) ) return printed;
             try
             {

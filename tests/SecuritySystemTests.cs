@@ -70,7 +70,7 @@ public class SecuritySystemTests
     public void PanelAlarmsReachTheAreaOutputs()
     {
         var session = Session.Initialized();
-        session.Run( "panel.RX=ALAR", "panel.RX=M 2 2\\rALARM 2 4\\r" );
+        session.Run( "panel.RX=ALARM 2 ", "panel.RX=2\\rALARM 2 4\\r" );
         Assert.Equal( "1", session["AREA_IN_ALARM[2]"] );
         Assert.Equal( "1", session["AREA_IN_FIREALARM[2]"] );
         Assert.Equal( "1", session["AREA_IN_MEDICALALARM[2]"] );
