@@ -5,6 +5,7 @@
  */
 using System.Collections.Generic;
 using System.IO;
+using System.Text.Json.Nodes;
 using Xunit;
 
 public class SecuritySystemTests
@@ -95,6 +96,13 @@ public class SecuritySystemTests
         Assert.Equal( "House", session["KEYPADTEXTLINE2"] );
         Assert.Equal( "1", session["LED_STATE[2]"] );
         Assert.Equal( "1", session["AUTHENTICATIONSTATUS"] );
+
+        // The module has five LED outputs: the driver's call fails on LED 6, and RX is still gathered.
+        var sixLeds = new Session();
+        sixLeds.Run( "panel.FILE=" + Session.DriverVariant( driver => driver["leds"] = new JsonArray( "1", "2", "3", "4", "5", "6" ) ) );
+        sixLeds.Push( "panel.INITIALIZE" );
+        sixLeds.Run( "panel.RX=LED 6 1\\r", "panel.RX=LED 2 1\\r" );
+        Assert.Equal( "1", sixLeds["LED_STATE[2]"] );
     }
 
     [Fact]

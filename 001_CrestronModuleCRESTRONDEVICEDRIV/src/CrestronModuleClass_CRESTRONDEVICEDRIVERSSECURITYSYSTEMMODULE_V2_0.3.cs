@@ -63,7 +63,11 @@ namespace CrestronModule_CRESTRONDEVICEDRIVERSSECURITYSYSTEMMODULE_V2_0
                         } 
                     
                     __context__.SourceCodeLine = 453;
-                    ((Crestron.RAD.Common.BasicDriver.SimplDriver<Crestron.RAD.Common.Interfaces.ISecuritySystem>)SIMPLSHARPCOMPONENT ).  ReceiveData (  __localstring .ToString() ) ; 
+                    // An exception from the driver is reported here, so the gather is still rearmed
+                    // below and later data on RX reaches the driver.
+                    try { ((Crestron.RAD.Common.BasicDriver.SimplDriver<Crestron.RAD.Common.Interfaces.ISecuritySystem>)SIMPLSHARPCOMPONENT ).  ReceiveData (  __localstring .ToString() ) ; }
+                    catch( System.Exception __splus_exception__ )
+                    { ObjectCatchHandler( __splus_exception__ ); }
                     } 
                 
                 __context__.SourceCodeLine = 456;
@@ -123,9 +127,8 @@ namespace CrestronModule_CRESTRONDEVICEDRIVERSSECURITYSYSTEMMODULE_V2_0
             { ObjectFinallyHandler( ); __gthResults.Input.SetCanSpawnEvent(); }
             
             // Reached after the finally block has released the context and called SetCanSpawnEvent
-            // on the gather input, which lets that input raise its next event. This method has no
-            // catch, so an exception from ReceiveData leaves it after that cleanup instead of
-            // going to ObjectCatchHandler as it does in the handlers below.
+            // on the gather input, which lets that input raise its next event. An exception from
+            // ReceiveData has gone to ObjectCatchHandler above, as it does in the handlers below.
             return this;
             
         }
