@@ -51,10 +51,10 @@ namespace CrestronModule_CRESTRONDEVICEDRIVERSSECURITYSYSTEMMODULE_V2_0
         __context__.SourceCodeLine = 682;
         TMPPORT = (ushort) ( 0 ) ; 
         __context__.SourceCodeLine = 684;
-        // Polls in short Delay steps until _INITILIZATIONCOMPLETE is true. This keeps the inputs
+        // Polls in short Delay steps until _INITIALIZATIONCOMPLETE is true. This keeps the inputs
         // read below (UNIQUEID, IPADDRESS, PORT, TRANSPORT) from being used before they are ready.
         // If the flag never becomes true, this handler never returns.
-        while ( Functions.TestForTrue ( Functions.Not ( _INITILIZATIONCOMPLETE )  ) )
+        while ( Functions.TestForTrue ( Functions.Not ( _INITIALIZATIONCOMPLETE )  ) )
             { 
             __context__.SourceCodeLine = 686;
             Functions.Delay (  (int) ( 10 ) ) ; 
@@ -123,7 +123,7 @@ namespace CrestronModule_CRESTRONDEVICEDRIVERSSECURITYSYSTEMMODULE_V2_0
         {
             SplusExecutionContext __context__ = SplusSimplSharpDelegateThreadStartCode();
             ushort iCounter = 0;
-            ushort iNumber = 0;
+            ushort nItemsOnPage = 0;
             ushort nCount = 0;
             ushort nPages = 0;
             ushort nRemainder = 0;
@@ -153,7 +153,7 @@ namespace CrestronModule_CRESTRONDEVICEDRIVERSSECURITYSYSTEMMODULE_V2_0
             __context__.SourceCodeLine = 730;
             // Both counters start at zero on every call, so a repeated call recounts from scratch
             // instead of adding to earlier totals.
-            iNumber = (ushort) ( 0 ) ; 
+            nItemsOnPage = (ushort) ( 0 ) ; 
             __context__.SourceCodeLine = 731;
             nCount = (ushort) ( 0 ) ; 
             __context__.SourceCodeLine = 733;
@@ -180,12 +180,12 @@ namespace CrestronModule_CRESTRONDEVICEDRIVERSSECURITYSYSTEMMODULE_V2_0
                 __context__.SourceCodeLine = 741;
                 USERATTRIBUTE_REQUIREDFORCONNECTION [ iCounter]  .Value = (ushort) ( SIMPLSHARPCOMPONENT.UserAttributeRequiredForConnection[ (iCounter - 1) ] ) ; 
                 __context__.SourceCodeLine = 743;
-                // iNumber counts the available attributes among only the first ten slots. That
+                // nItemsOnPage counts the available attributes among only the first ten slots. That
                 // count becomes the number of items on a page.
                 if ( Functions.TestForTrue ( Functions.BoolToInt ( USERATTRIBUTE_ISAVAILABLE [ iCounter ]  .Value == 1 ) ) )
                     { 
                     __context__.SourceCodeLine = 745;
-                    iNumber = (ushort) ( (iNumber + 1) ) ; 
+                    nItemsOnPage = (ushort) ( (nItemsOnPage + 1) ) ; 
                     }
                 
                 
@@ -213,7 +213,7 @@ namespace CrestronModule_CRESTRONDEVICEDRIVERSSECURITYSYSTEMMODULE_V2_0
             
             __context__.SourceCodeLine = 757;
             // Example: if 4 of the first ten slots report 1, this output is 4.
-            USERATTRIBUTENUMITEMSPERPAGE  .Value = (ushort) ( iNumber ) ; 
+            USERATTRIBUTENUMITEMSPERPAGE  .Value = (ushort) ( nItemsOnPage ) ; 
             __context__.SourceCodeLine = 760;
             // Page count is a ceiling division by 10, with a minimum of 1. Example: nCount 25
             // gives 25/10 = 2 with remainder 5, so there are 3 pages.

@@ -366,7 +366,7 @@ private void REGISTERDELEGATES (  Crestron.Logos.SplusObjects.SplusExecutionCont
     
 /// <summary>
 /// Any exception is passed to ObjectCatchHandler instead of escaping, and __obj__ is returned
-/// either way. If a step throws, the remaining steps are skipped and _INITILIZATIONCOMPLETE stays
+/// either way. If a step throws, the remaining steps are skipped and _INITIALIZATIONCOMPLETE stays
 /// 0.
 /// </summary>
 public override object FunctionMain (  object __obj__ )
@@ -378,7 +378,7 @@ public override object FunctionMain (  object __obj__ )
             __context__.SourceCodeLine = 1123;
             // The flag starts at 0, so code reading it sees the module as not ready until every
             // step below has run.
-            _INITILIZATIONCOMPLETE = (ushort) (0) ; 
+            _INITIALIZATIONCOMPLETE = (ushort) (0) ; 
             __context__.SourceCodeLine = 1124;
             _DRIVERFILENAME  .UpdateValue ( ""  ) ; 
             __context__.SourceCodeLine = 1126;
@@ -394,7 +394,7 @@ public override object FunctionMain (  object __obj__ )
             __context__.SourceCodeLine = 1130;
             // The flag is set last, so a value of 1 means that waiting, binding and gathering have
             // all been started.
-            _INITILIZATIONCOMPLETE = (ushort) (1) ; 
+            _INITIALIZATIONCOMPLETE = (ushort) (1) ; 
             
             
         }

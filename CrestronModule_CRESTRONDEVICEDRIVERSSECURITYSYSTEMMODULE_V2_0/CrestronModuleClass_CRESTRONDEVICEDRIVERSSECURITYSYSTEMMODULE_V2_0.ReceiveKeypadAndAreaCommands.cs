@@ -25,21 +25,21 @@ namespace CrestronModule_CRESTRONDEVICEDRIVERSSECURITYSYSTEMMODULE_V2_0
             // is forwarded, RxString holds the gathered text, and Input is the buffer that is
             // rearmed afterwards and released in the finally block.
             Crestron.Logos.SplusObjects.GatherEventArgs __gthResults = (Crestron.Logos.SplusObjects.GatherEventArgs)__EventInfo__;
-            Crestron.Logos.SplusObjects.CrestronString __localstring;
+            Crestron.Logos.SplusObjects.CrestronString __received;
             // Holds the value returned by each RearmGatherAsync call. A negative value counts as a
             // failed attempt and keeps the retry loop going.
-            short __localinteger_1 = 0;
+            short __rearmResult = 0;
             // Holds the result of creating a replacement gather. It is only written to the error
             // log and never tested.
-            short __localinteger_2 = 0;
+            short __newGatherResult = 0;
             // Counts rearm attempts. It starts at 0 and the loop stops it at 10.
-            ushort __localinteger = 0;
+            ushort __rearmAttempts = 0;
             try
             {
                 Crestron.Logos.SplusObjects.SplusExecutionContext __context__ = SplusSimplSharpDelegateThreadStartCode();
                 // Working buffer sized for 1000 characters. It is built anew on every callback, so
                 // no text carries over from an earlier gather.
-                __localstring = new Crestron.Logos.SplusObjects.CrestronString( InheritedStringEncoding, 1000, this );
+                __received = new Crestron.Logos.SplusObjects.CrestronString( InheritedStringEncoding, 1000, this );
                 __context__.SourceCodeLine = 446;
                 // Only a Results of 0 leads to data being forwarded. Any other value skips
                 // straight to rearming, and the driver gets nothing from this event.
@@ -47,7 +47,7 @@ namespace CrestronModule_CRESTRONDEVICEDRIVERSSECURITYSYSTEMMODULE_V2_0
                     { 
                     __context__.SourceCodeLine = 448;
                     // Starts from the text the completed gather collected.
-                    __localstring  .UpdateValue ( __gthResults .  RxString . ToString (  )  ) ; 
+                    __received  .UpdateValue ( __gthResults .  RxString . ToString (  )  ) ; 
                     __context__.SourceCodeLine = 449;
                     // Characters can still sit in RX after the gather has finished. When RX is not
                     // empty, they are appended so they reach the driver in the same ReceiveData
@@ -59,20 +59,20 @@ namespace CrestronModule_CRESTRONDEVICEDRIVERSSECURITYSYSTEMMODULE_V2_0
                         // front of RX and returns them, which leaves RX empty. For example, if the
                         // gather returned "AB" and RX still holds "CD", the driver receives "ABCD"
                         // and RX ends at length 0.
-                        __localstring  .UpdateValue ( __localstring + Crestron.Logos.SplusLibrary.Functions.Remove ( Crestron.Logos.SplusLibrary.Functions.Length( RX ), RX )  ) ; 
+                        __received  .UpdateValue ( __received + Crestron.Logos.SplusLibrary.Functions.Remove ( Crestron.Logos.SplusLibrary.Functions.Length( RX ), RX )  ) ; 
                         } 
                     
                     __context__.SourceCodeLine = 453;
                     // An exception from the driver is reported here, so the gather is still rearmed
                     // below and later data on RX reaches the driver.
-                    try { ((Crestron.RAD.Common.BasicDriver.SimplDriver<Crestron.RAD.Common.Interfaces.ISecuritySystem>)SIMPLSHARPCOMPONENT ).  ReceiveData (  __localstring .ToString() ) ; }
+                    try { ((Crestron.RAD.Common.BasicDriver.SimplDriver<Crestron.RAD.Common.Interfaces.ISecuritySystem>)SIMPLSHARPCOMPONENT ).  ReceiveData (  __received .ToString() ) ; }
                     catch( System.Exception __splus_exception__ )
                     { ObjectCatchHandler( __splus_exception__ ); }
                     } 
                 
                 __context__.SourceCodeLine = 456;
                 // Resets the attempt counter before the retry loop.
-                __localinteger = (ushort) ( 0 ) ; 
+                __rearmAttempts = (ushort) ( 0 ) ; 
                 __context__.SourceCodeLine = 457;
                 // Retry loop for rearming. It ends at the first non-negative result or after the
                 // tenth attempt, whichever comes first.
@@ -81,20 +81,20 @@ namespace CrestronModule_CRESTRONDEVICEDRIVERSSECURITYSYSTEMMODULE_V2_0
                     __context__.SourceCodeLine = 459;
                     // Rearms the gather on the same input buffer that raised this event. A result
                     // of 0 or more ends the loop.
-                    __localinteger_1 = (short)( Crestron.Logos.SplusLibrary.Functions.RearmGatherAsync( __gthResults .  Input ) ) ; 
+                    __rearmResult = (short)( Crestron.Logos.SplusLibrary.Functions.RearmGatherAsync( __gthResults .  Input ) ) ; 
                     __context__.SourceCodeLine = 460;
                     // The counter goes up before either check, so it equals the number of calls
                     // made so far. If calls 1 through 10 all return negative values, it reads 10
                     // after the last one and the second check breaks the loop.
-                    __localinteger++;
-                    if ( Crestron.Logos.SplusLibrary.Functions.TestForTrue  ( ( Crestron.Logos.SplusLibrary.Functions.BoolToInt ( __localinteger_1 >= 0 ))  ) ) 
+                    __rearmAttempts++;
+                    if ( Crestron.Logos.SplusLibrary.Functions.TestForTrue  ( ( Crestron.Logos.SplusLibrary.Functions.BoolToInt ( __rearmResult >= 0 ))  ) ) 
                         { 
                         break ; 
                         } 
                     
                     // Caps the retries at ten calls, so a gather that keeps refusing to rearm
                     // cannot hold this callback in the loop.
-                    if ( Crestron.Logos.SplusLibrary.Functions.TestForTrue  ( ( Crestron.Logos.SplusLibrary.Functions.BoolToInt ( __localinteger >= 10 ))  ) ) 
+                    if ( Crestron.Logos.SplusLibrary.Functions.TestForTrue  ( ( Crestron.Logos.SplusLibrary.Functions.BoolToInt ( __rearmAttempts >= 10 ))  ) ) 
                         { 
                         break ; 
                         } 
@@ -104,7 +104,7 @@ namespace CrestronModule_CRESTRONDEVICEDRIVERSSECURITYSYSTEMMODULE_V2_0
                 __context__.SourceCodeLine = 464;
                 // A counter at 10 is taken to mean the existing gather could not be rearmed. The
                 // code then falls back to creating a new gather.
-                if ( Crestron.Logos.SplusLibrary.Functions.TestForTrue  ( ( Crestron.Logos.SplusLibrary.Functions.BoolToInt ( __localinteger >= 10 ))  ) ) 
+                if ( Crestron.Logos.SplusLibrary.Functions.TestForTrue  ( ( Crestron.Logos.SplusLibrary.Functions.BoolToInt ( __rearmAttempts >= 10 ))  ) ) 
                     { 
                     __context__.SourceCodeLine = 466;
                     // The message carries the symbol's instance name, so the failing copy can be
@@ -114,11 +114,11 @@ namespace CrestronModule_CRESTRONDEVICEDRIVERSSECURITYSYSTEMMODULE_V2_0
                     // Registers a fresh gather on RX with this same method as its callback,
                     // passing 1 as the first argument. Later data therefore still flows through
                     // HANDLERXCHANGE and on to ReceiveData.
-                    __localinteger_2 = (short)( Crestron.Logos.SplusLibrary.Functions.GatherAsync( (short) ( 1 ), RX, new Amib.Threading.Internal.SmartThreadSPLUSGLobalEventHandler( HANDLERXCHANGE ) ) ) ; 
+                    __newGatherResult = (short)( Crestron.Logos.SplusLibrary.Functions.GatherAsync( (short) ( 1 ), RX, new Amib.Threading.Internal.SmartThreadSPLUSGLobalEventHandler( HANDLERXCHANGE ) ) ) ; 
                     __context__.SourceCodeLine = 468;
                     // Reports the result code of the new gather. The code does not check it, so a
                     // failure at this point is only logged.
-                    GenerateUserError( "({0}) Creating new GatherAsync, result = {1:d}" , this.GetSymbolInstanceName() , __localinteger_2) ; 
+                    GenerateUserError( "({0}) Creating new GatherAsync, result = {1:d}" , this.GetSymbolInstanceName() , __newGatherResult) ; 
                     } 
                 
                 

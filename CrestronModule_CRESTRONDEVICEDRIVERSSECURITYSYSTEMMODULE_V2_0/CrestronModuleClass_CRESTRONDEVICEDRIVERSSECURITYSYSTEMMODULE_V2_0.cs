@@ -497,7 +497,7 @@ namespace CrestronModule_CRESTRONDEVICEDRIVERSSECURITYSYSTEMMODULE_V2_0
         /// <summary>
         /// Held as a ushort rather than a bool, since SIMPL+ integers are unsigned 16-bit values.
         /// </summary>
-        private ushort _INITILIZATIONCOMPLETE;
+        private ushort _INITIALIZATIONCOMPLETE;
         /// <summary>
         /// The SimplSecuritySystem instance that the keypad, arming and feedback signals above
         /// belong to.

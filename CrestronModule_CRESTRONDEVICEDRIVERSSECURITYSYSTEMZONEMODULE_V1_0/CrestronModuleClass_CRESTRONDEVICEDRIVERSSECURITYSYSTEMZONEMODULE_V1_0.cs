@@ -234,7 +234,7 @@ public void FUNCTIONSSUPPORTEDUPDATE ( ushort POLLSUPPORT )
 /// example, (1, 1, 0, 0, 0, 1) sets the ok, bypassed and tamper support outputs to 1 and the other
 /// three to 0.
 /// </summary>
-public void STATESSUPPORTEDUPDATE ( ushort OKSTATE, ushort BYPASSEDSTATE, ushort FAUTEDSTATE, ushort MISSINGSTATE, ushort LOWBATTERYSTATE, ushort TAMPERSTATE ) 
+public void STATESSUPPORTEDUPDATE ( ushort OKSTATE, ushort BYPASSEDSTATE, ushort FAULTEDSTATE, ushort MISSINGSTATE, ushort LOWBATTERYSTATE, ushort TAMPERSTATE ) 
     { 
     try
     {
@@ -246,7 +246,7 @@ public void STATESSUPPORTEDUPDATE ( ushort OKSTATE, ushort BYPASSEDSTATE, ushort
         __context__.SourceCodeLine = 55;
         SUPPORTSBYPASSEDFEEDBACK  .Value = (ushort) ( BYPASSEDSTATE ) ; 
         __context__.SourceCodeLine = 56;
-        SUPPORTSFAULTEDFEEDBACK  .Value = (ushort) ( FAUTEDSTATE ) ; 
+        SUPPORTSFAULTEDFEEDBACK  .Value = (ushort) ( FAULTEDSTATE ) ; 
         __context__.SourceCodeLine = 57;
         SUPPORTSMISSINGFEEDBACK  .Value = (ushort) ( MISSINGSTATE ) ; 
         __context__.SourceCodeLine = 58;
