@@ -1,7 +1,7 @@
 /*
  * Builds the module's whole signal surface in one pass: every digital, analog and serial input and
  * output, the buffered receive input and the four parameters. Each is created with a numeric index
- * and registered in its matching list under that same index. Single signals use literal indices or
+ * and registered in its matching list under that same index. Single signals and array bases use
  * named constants. The arrays of 10 user-attribute slots, 8 areas and 5 LEDs fill runs of
  * consecutive indices through 1-based InOutArray elements. Handlers are attached only after every
  * field exists, and NVRAM attribute population plus the NVRAM assignment close the sequence.
@@ -45,173 +45,170 @@ namespace CrestronModule_CRESTRONDEVICEDRIVERSSECURITYSYSTEMMODULE_V2_0
             // the constructor and to m_DigitalInputList.Add, so the two must be changed together
             // or the registered key would differ from the signal's own index. INITIALIZE takes
             // index 0, and its push handler is one of three built with the wrapper flag true.
-            INITIALIZE = new DigitalInput( 0U, this );
-            m_DigitalInputList.Add( 0U, INITIALIZE );
+            INITIALIZE = new DigitalInput( INITIALIZE__DigitalInput__, this );
+            m_DigitalInputList.Add( INITIALIZE__DigitalInput__, INITIALIZE );
             
             // UPARROW through SEARCH occupy indices 1 to 10 in this order. UPARROW through MENU
             // each get exactly one push handler further down, matched by name.
-            UPARROW = new DigitalInput( 1U, this );
-            m_DigitalInputList.Add( 1U, UPARROW );
+            UPARROW = new DigitalInput( UPARROW__DigitalInput__, this );
+            m_DigitalInputList.Add( UPARROW__DigitalInput__, UPARROW );
             
-            DOWNARROW = new DigitalInput( 2U, this );
-            m_DigitalInputList.Add( 2U, DOWNARROW );
+            DOWNARROW = new DigitalInput( DOWNARROW__DigitalInput__, this );
+            m_DigitalInputList.Add( DOWNARROW__DigitalInput__, DOWNARROW );
             
-            LEFTARROW = new DigitalInput( 3U, this );
-            m_DigitalInputList.Add( 3U, LEFTARROW );
+            LEFTARROW = new DigitalInput( LEFTARROW__DigitalInput__, this );
+            m_DigitalInputList.Add( LEFTARROW__DigitalInput__, LEFTARROW );
             
-            RIGHTARROW = new DigitalInput( 4U, this );
-            m_DigitalInputList.Add( 4U, RIGHTARROW );
+            RIGHTARROW = new DigitalInput( RIGHTARROW__DigitalInput__, this );
+            m_DigitalInputList.Add( RIGHTARROW__DigitalInput__, RIGHTARROW );
             
-            SELECT = new DigitalInput( 5U, this );
-            m_DigitalInputList.Add( 5U, SELECT );
+            SELECT = new DigitalInput( SELECT__DigitalInput__, this );
+            m_DigitalInputList.Add( SELECT__DigitalInput__, SELECT );
             
-            CLEAR = new DigitalInput( 6U, this );
-            m_DigitalInputList.Add( 6U, CLEAR );
+            CLEAR = new DigitalInput( CLEAR__DigitalInput__, this );
+            m_DigitalInputList.Add( CLEAR__DigitalInput__, CLEAR );
             
-            EXIT = new DigitalInput( 7U, this );
-            m_DigitalInputList.Add( 7U, EXIT );
+            EXIT = new DigitalInput( EXIT__DigitalInput__, this );
+            m_DigitalInputList.Add( EXIT__DigitalInput__, EXIT );
             
-            HOME = new DigitalInput( 8U, this );
-            m_DigitalInputList.Add( 8U, HOME );
+            HOME = new DigitalInput( HOME__DigitalInput__, this );
+            m_DigitalInputList.Add( HOME__DigitalInput__, HOME );
             
-            MENU = new DigitalInput( 9U, this );
-            m_DigitalInputList.Add( 9U, MENU );
+            MENU = new DigitalInput( MENU__DigitalInput__, this );
+            m_DigitalInputList.Add( MENU__DigitalInput__, MENU );
             
-            SEARCH = new DigitalInput( 10U, this );
-            m_DigitalInputList.Add( 10U, SEARCH );
+            SEARCH = new DigitalInput( SEARCH__DigitalInput__, this );
+            m_DigitalInputList.Add( SEARCH__DigitalInput__, SEARCH );
             
             // ENABLERXOUT at index 11 receives two push handlers, ENABLERXOUT_OnPush_1 and
             // ENABLERXOUT_OnPush_12, and two release handlers, ENABLERXOUT_OnRelease_2 and
             // ENABLERXOUT_OnRelease_13. All of them are added to the same event lists, so one
             // press reaches both push methods.
-            ENABLERXOUT = new DigitalInput( 11U, this );
-            m_DigitalInputList.Add( 11U, ENABLERXOUT );
+            ENABLERXOUT = new DigitalInput( ENABLERXOUT__DigitalInput__, this );
+            m_DigitalInputList.Add( ENABLERXOUT__DigitalInput__, ENABLERXOUT );
             
             // DISCONNECT, RECONNECT and CONNECT take indices 12 to 14. Each gets only a push
             // handler, so releasing them reaches nothing registered in this method.
-            DISCONNECT = new DigitalInput( 12U, this );
-            m_DigitalInputList.Add( 12U, DISCONNECT );
+            DISCONNECT = new DigitalInput( DISCONNECT__DigitalInput__, this );
+            m_DigitalInputList.Add( DISCONNECT__DigitalInput__, DISCONNECT );
             
-            RECONNECT = new DigitalInput( 13U, this );
-            m_DigitalInputList.Add( 13U, RECONNECT );
+            RECONNECT = new DigitalInput( RECONNECT__DigitalInput__, this );
+            m_DigitalInputList.Add( RECONNECT__DigitalInput__, RECONNECT );
             
-            CONNECT = new DigitalInput( 14U, this );
-            m_DigitalInputList.Add( 14U, CONNECT );
+            CONNECT = new DigitalInput( CONNECT__DigitalInput__, this );
+            m_DigitalInputList.Add( CONNECT__DigitalInput__, CONNECT );
             
             // ENABLELOGGING, ENABLETXDEBUG and ENABLERXDEBUG take 15 to 17. Along with
             // ENABLERXOUT, they are the inputs that get both a push handler and a release handler.
-            ENABLELOGGING = new DigitalInput( 15U, this );
-            m_DigitalInputList.Add( 15U, ENABLELOGGING );
+            ENABLELOGGING = new DigitalInput( ENABLELOGGING__DigitalInput__, this );
+            m_DigitalInputList.Add( ENABLELOGGING__DigitalInput__, ENABLELOGGING );
             
-            ENABLETXDEBUG = new DigitalInput( 16U, this );
-            m_DigitalInputList.Add( 16U, ENABLETXDEBUG );
+            ENABLETXDEBUG = new DigitalInput( ENABLETXDEBUG__DigitalInput__, this );
+            m_DigitalInputList.Add( ENABLETXDEBUG__DigitalInput__, ENABLETXDEBUG );
             
-            ENABLERXDEBUG = new DigitalInput( 17U, this );
-            m_DigitalInputList.Add( 17U, ENABLERXDEBUG );
+            ENABLERXDEBUG = new DigitalInput( ENABLERXDEBUG__DigitalInput__, this );
+            m_DigitalInputList.Add( ENABLERXDEBUG__DigitalInput__, ENABLERXDEBUG );
             
             // The ten inputs _0 through _9 take consecutive indices 18 to 27. Each gets its own
             // push handler, numbered 26 to 35 in the same order.
-            _0 = new DigitalInput( 18U, this );
-            m_DigitalInputList.Add( 18U, _0 );
+            _0 = new DigitalInput( _0__DigitalInput__, this );
+            m_DigitalInputList.Add( _0__DigitalInput__, _0 );
             
-            _1 = new DigitalInput( 19U, this );
-            m_DigitalInputList.Add( 19U, _1 );
+            _1 = new DigitalInput( _1__DigitalInput__, this );
+            m_DigitalInputList.Add( _1__DigitalInput__, _1 );
             
-            _2 = new DigitalInput( 20U, this );
-            m_DigitalInputList.Add( 20U, _2 );
+            _2 = new DigitalInput( _2__DigitalInput__, this );
+            m_DigitalInputList.Add( _2__DigitalInput__, _2 );
             
-            _3 = new DigitalInput( 21U, this );
-            m_DigitalInputList.Add( 21U, _3 );
+            _3 = new DigitalInput( _3__DigitalInput__, this );
+            m_DigitalInputList.Add( _3__DigitalInput__, _3 );
             
-            _4 = new DigitalInput( 22U, this );
-            m_DigitalInputList.Add( 22U, _4 );
+            _4 = new DigitalInput( _4__DigitalInput__, this );
+            m_DigitalInputList.Add( _4__DigitalInput__, _4 );
             
-            _5 = new DigitalInput( 23U, this );
-            m_DigitalInputList.Add( 23U, _5 );
+            _5 = new DigitalInput( _5__DigitalInput__, this );
+            m_DigitalInputList.Add( _5__DigitalInput__, _5 );
             
-            _6 = new DigitalInput( 24U, this );
-            m_DigitalInputList.Add( 24U, _6 );
+            _6 = new DigitalInput( _6__DigitalInput__, this );
+            m_DigitalInputList.Add( _6__DigitalInput__, _6 );
             
-            _7 = new DigitalInput( 25U, this );
-            m_DigitalInputList.Add( 25U, _7 );
+            _7 = new DigitalInput( _7__DigitalInput__, this );
+            m_DigitalInputList.Add( _7__DigitalInput__, _7 );
             
-            _8 = new DigitalInput( 26U, this );
-            m_DigitalInputList.Add( 26U, _8 );
+            _8 = new DigitalInput( _8__DigitalInput__, this );
+            m_DigitalInputList.Add( _8__DigitalInput__, _8 );
             
-            _9 = new DigitalInput( 27U, this );
-            m_DigitalInputList.Add( 27U, _9 );
+            _9 = new DigitalInput( _9__DigitalInput__, this );
+            m_DigitalInputList.Add( _9__DigitalInput__, _9 );
             
-            // KEYPADPOUND through ENTER continue the literal run at 28 to 33, with one push
+            // KEYPADPOUND through ENTER continue the run at 28 to 33, with one push
             // handler each, numbered 36 to 41.
-            KEYPADPOUND = new DigitalInput( 28U, this );
-            m_DigitalInputList.Add( 28U, KEYPADPOUND );
+            KEYPADPOUND = new DigitalInput( KEYPADPOUND__DigitalInput__, this );
+            m_DigitalInputList.Add( KEYPADPOUND__DigitalInput__, KEYPADPOUND );
             
-            KEYPADASTERISK = new DigitalInput( 29U, this );
-            m_DigitalInputList.Add( 29U, KEYPADASTERISK );
+            KEYPADASTERISK = new DigitalInput( KEYPADASTERISK__DigitalInput__, this );
+            m_DigitalInputList.Add( KEYPADASTERISK__DigitalInput__, KEYPADASTERISK );
             
-            KEYPADBACKSPACE = new DigitalInput( 30U, this );
-            m_DigitalInputList.Add( 30U, KEYPADBACKSPACE );
+            KEYPADBACKSPACE = new DigitalInput( KEYPADBACKSPACE__DigitalInput__, this );
+            m_DigitalInputList.Add( KEYPADBACKSPACE__DigitalInput__, KEYPADBACKSPACE );
             
-            PERIOD = new DigitalInput( 31U, this );
-            m_DigitalInputList.Add( 31U, PERIOD );
+            PERIOD = new DigitalInput( PERIOD__DigitalInput__, this );
+            m_DigitalInputList.Add( PERIOD__DigitalInput__, PERIOD );
             
-            DASH = new DigitalInput( 32U, this );
-            m_DigitalInputList.Add( 32U, DASH );
+            DASH = new DigitalInput( DASH__DigitalInput__, this );
+            m_DigitalInputList.Add( DASH__DigitalInput__, DASH );
             
-            ENTER = new DigitalInput( 33U, this );
-            m_DigitalInputList.Add( 33U, ENTER );
+            ENTER = new DigitalInput( ENTER__DigitalInput__, this );
+            m_DigitalInputList.Add( ENTER__DigitalInput__, ENTER );
             
             // FUNCTIONBUTTON1 to FUNCTIONBUTTON8 sit at 34 to 41. Their text is carried by
             // separate serial outputs FUNCTIONBUTTON1TEXT to FUNCTIONBUTTON8TEXT at 20 to 27, a
             // numbering unrelated to these input indices.
-            FUNCTIONBUTTON1 = new DigitalInput( 34U, this );
-            m_DigitalInputList.Add( 34U, FUNCTIONBUTTON1 );
+            FUNCTIONBUTTON1 = new DigitalInput( FUNCTIONBUTTON1__DigitalInput__, this );
+            m_DigitalInputList.Add( FUNCTIONBUTTON1__DigitalInput__, FUNCTIONBUTTON1 );
             
-            FUNCTIONBUTTON2 = new DigitalInput( 35U, this );
-            m_DigitalInputList.Add( 35U, FUNCTIONBUTTON2 );
+            FUNCTIONBUTTON2 = new DigitalInput( FUNCTIONBUTTON2__DigitalInput__, this );
+            m_DigitalInputList.Add( FUNCTIONBUTTON2__DigitalInput__, FUNCTIONBUTTON2 );
             
-            FUNCTIONBUTTON3 = new DigitalInput( 36U, this );
-            m_DigitalInputList.Add( 36U, FUNCTIONBUTTON3 );
+            FUNCTIONBUTTON3 = new DigitalInput( FUNCTIONBUTTON3__DigitalInput__, this );
+            m_DigitalInputList.Add( FUNCTIONBUTTON3__DigitalInput__, FUNCTIONBUTTON3 );
             
-            FUNCTIONBUTTON4 = new DigitalInput( 37U, this );
-            m_DigitalInputList.Add( 37U, FUNCTIONBUTTON4 );
+            FUNCTIONBUTTON4 = new DigitalInput( FUNCTIONBUTTON4__DigitalInput__, this );
+            m_DigitalInputList.Add( FUNCTIONBUTTON4__DigitalInput__, FUNCTIONBUTTON4 );
             
-            FUNCTIONBUTTON5 = new DigitalInput( 38U, this );
-            m_DigitalInputList.Add( 38U, FUNCTIONBUTTON5 );
+            FUNCTIONBUTTON5 = new DigitalInput( FUNCTIONBUTTON5__DigitalInput__, this );
+            m_DigitalInputList.Add( FUNCTIONBUTTON5__DigitalInput__, FUNCTIONBUTTON5 );
             
-            FUNCTIONBUTTON6 = new DigitalInput( 39U, this );
-            m_DigitalInputList.Add( 39U, FUNCTIONBUTTON6 );
+            FUNCTIONBUTTON6 = new DigitalInput( FUNCTIONBUTTON6__DigitalInput__, this );
+            m_DigitalInputList.Add( FUNCTIONBUTTON6__DigitalInput__, FUNCTIONBUTTON6 );
             
-            FUNCTIONBUTTON7 = new DigitalInput( 40U, this );
-            m_DigitalInputList.Add( 40U, FUNCTIONBUTTON7 );
+            FUNCTIONBUTTON7 = new DigitalInput( FUNCTIONBUTTON7__DigitalInput__, this );
+            m_DigitalInputList.Add( FUNCTIONBUTTON7__DigitalInput__, FUNCTIONBUTTON7 );
             
-            FUNCTIONBUTTON8 = new DigitalInput( 41U, this );
-            m_DigitalInputList.Add( 41U, FUNCTIONBUTTON8 );
+            FUNCTIONBUTTON8 = new DigitalInput( FUNCTIONBUTTON8__DigitalInput__, this );
+            m_DigitalInputList.Add( FUNCTIONBUTTON8__DigitalInput__, FUNCTIONBUTTON8 );
             
             // The all-area commands take 42 to 47. Their handlers are attached further down in a
             // different order from these indices. This does not change which input triggers which
             // method, because each registration names its input explicitly.
-            ARM_ALL_AREAS_STAY_INSTANT = new DigitalInput( 42U, this );
-            m_DigitalInputList.Add( 42U, ARM_ALL_AREAS_STAY_INSTANT );
+            ARM_ALL_AREAS_STAY_INSTANT = new DigitalInput( ARM_ALL_AREAS_STAY_INSTANT__DigitalInput__, this );
+            m_DigitalInputList.Add( ARM_ALL_AREAS_STAY_INSTANT__DigitalInput__, ARM_ALL_AREAS_STAY_INSTANT );
             
-            ARM_ALL_AREAS_STAY = new DigitalInput( 43U, this );
-            m_DigitalInputList.Add( 43U, ARM_ALL_AREAS_STAY );
+            ARM_ALL_AREAS_STAY = new DigitalInput( ARM_ALL_AREAS_STAY__DigitalInput__, this );
+            m_DigitalInputList.Add( ARM_ALL_AREAS_STAY__DigitalInput__, ARM_ALL_AREAS_STAY );
             
-            ARM_ALL_AREAS_AWAY_INSTANT = new DigitalInput( 44U, this );
-            m_DigitalInputList.Add( 44U, ARM_ALL_AREAS_AWAY_INSTANT );
+            ARM_ALL_AREAS_AWAY_INSTANT = new DigitalInput( ARM_ALL_AREAS_AWAY_INSTANT__DigitalInput__, this );
+            m_DigitalInputList.Add( ARM_ALL_AREAS_AWAY_INSTANT__DigitalInput__, ARM_ALL_AREAS_AWAY_INSTANT );
             
-            ARM_ALL_AREAS_AWAY = new DigitalInput( 45U, this );
-            m_DigitalInputList.Add( 45U, ARM_ALL_AREAS_AWAY );
+            ARM_ALL_AREAS_AWAY = new DigitalInput( ARM_ALL_AREAS_AWAY__DigitalInput__, this );
+            m_DigitalInputList.Add( ARM_ALL_AREAS_AWAY__DigitalInput__, ARM_ALL_AREAS_AWAY );
             
-            DISARM_ALL_AREAS = new DigitalInput( 46U, this );
-            m_DigitalInputList.Add( 46U, DISARM_ALL_AREAS );
+            DISARM_ALL_AREAS = new DigitalInput( DISARM_ALL_AREAS__DigitalInput__, this );
+            m_DigitalInputList.Add( DISARM_ALL_AREAS__DigitalInput__, DISARM_ALL_AREAS );
             
-            FORCEARM_ALL_AREAS_STAY = new DigitalInput( 47U, this );
-            m_DigitalInputList.Add( 47U, FORCEARM_ALL_AREAS_STAY );
+            FORCEARM_ALL_AREAS_STAY = new DigitalInput( FORCEARM_ALL_AREAS_STAY__DigitalInput__, this );
+            m_DigitalInputList.Add( FORCEARM_ALL_AREAS_STAY__DigitalInput__, FORCEARM_ALL_AREAS_STAY );
             
-            // From here on, single inputs take their index from a named constant instead of a
-            // literal. Constructor and Add must keep using the same constant so the key in
-            // m_DigitalInputList matches the signal's index.
             FORCEARM_ALL_AREAS_AWAY = new DigitalInput( FORCEARM_ALL_AREAS_AWAY__DigitalInput__, this );
             m_DigitalInputList.Add( FORCEARM_ALL_AREAS_AWAY__DigitalInput__, FORCEARM_ALL_AREAS_AWAY );
             
@@ -231,31 +228,30 @@ namespace CrestronModule_CRESTRONDEVICEDRIVERSSECURITYSYSTEMMODULE_V2_0
             USERATTRIBUTE_SENDITIN = new InOutArray<DigitalInput>( 10, this );
             for( uint i = 0; i < 10; i++ )
             {
-                // The middle argument 51U is the array's first index and is passed unchanged to
+                // The middle argument is the array's first index, 51, and is passed unchanged to
                 // all ten elements. The first argument advances with i, so each element carries
                 // both its own index and the shared base.
-                USERATTRIBUTE_SENDITIN[i+1] = new DigitalInput( 51U + i, 51U, this );
-                m_DigitalInputList.Add( 51U + i, USERATTRIBUTE_SENDITIN[i+1] );
+                USERATTRIBUTE_SENDITIN[i+1] = new DigitalInput( USERATTRIBUTE_SENDITIN__DigitalInput__ + i, USERATTRIBUTE_SENDITIN__DigitalInput__, this );
+                m_DigitalInputList.Add( USERATTRIBUTE_SENDITIN__DigitalInput__ + i, USERATTRIBUTE_SENDITIN[i+1] );
             }
             
             // USERATTRIBUTE_DIGITALVALUE continues directly after the SENDITIN run, covering 61 to
-            // 70 with the base 61U. Element [k] of either array therefore sits exactly ten indices
+            // 70 with the base 61. Element [k] of either array therefore sits exactly ten indices
             // apart from element [k] of the other.
             USERATTRIBUTE_DIGITALVALUE = new InOutArray<DigitalInput>( 10, this );
             for( uint i = 0; i < 10; i++ )
             {
-                USERATTRIBUTE_DIGITALVALUE[i+1] = new DigitalInput( 61U + i, 61U, this );
-                m_DigitalInputList.Add( 61U + i, USERATTRIBUTE_DIGITALVALUE[i+1] );
+                USERATTRIBUTE_DIGITALVALUE[i+1] = new DigitalInput( USERATTRIBUTE_DIGITALVALUE__DigitalInput__ + i, USERATTRIBUTE_DIGITALVALUE__DigitalInput__, this );
+                m_DigitalInputList.Add( USERATTRIBUTE_DIGITALVALUE__DigitalInput__ + i, USERATTRIBUTE_DIGITALVALUE[i+1] );
             }
             
             // Each per-area array holds 8 elements, one per area. ARM_STAY_AREA_INSTANT covers 71
-            // to 78, so its element [8] ends at index 78. The remaining area arrays start from
-            // named constants instead of literals.
+            // to 78, so its element [8] ends at index 78.
             ARM_STAY_AREA_INSTANT = new InOutArray<DigitalInput>( 8, this );
             for( uint i = 0; i < 8; i++ )
             {
-                ARM_STAY_AREA_INSTANT[i+1] = new DigitalInput( 71U + i, 71U, this );
-                m_DigitalInputList.Add( 71U + i, ARM_STAY_AREA_INSTANT[i+1] );
+                ARM_STAY_AREA_INSTANT[i+1] = new DigitalInput( ARM_STAY_AREA_INSTANT__DigitalInput__ + i, ARM_STAY_AREA_INSTANT__DigitalInput__, this );
+                m_DigitalInputList.Add( ARM_STAY_AREA_INSTANT__DigitalInput__ + i, ARM_STAY_AREA_INSTANT[i+1] );
             }
             
             ARM_STAY_AREA = new InOutArray<DigitalInput>( 8, this );
@@ -310,156 +306,154 @@ namespace CrestronModule_CRESTRONDEVICEDRIVERSSECURITYSYSTEMMODULE_V2_0
             
             // Digital outputs have an index space separate from digital inputs. DRIVERLOADED and
             // INITIALIZE can both use index 0 because they are registered in different lists.
-            DRIVERLOADED = new DigitalOutput( 0U, this );
-            m_DigitalOutputList.Add( 0U, DRIVERLOADED );
+            DRIVERLOADED = new DigitalOutput( DRIVERLOADED__DigitalOutput__, this );
+            m_DigitalOutputList.Add( DRIVERLOADED__DigitalOutput__, DRIVERLOADED );
             
-            REBOOTREQUIRED = new DigitalOutput( 1U, this );
-            m_DigitalOutputList.Add( 1U, REBOOTREQUIRED );
+            REBOOTREQUIRED = new DigitalOutput( REBOOTREQUIRED__DigitalOutput__, this );
+            m_DigitalOutputList.Add( REBOOTREQUIRED__DigitalOutput__, REBOOTREQUIRED );
             
             // From SUPPORTSFEEDBACK at 2 onward, these outputs are only created and registered
             // here. No output receives a value anywhere in this method.
-            SUPPORTSFEEDBACK = new DigitalOutput( 2U, this );
-            m_DigitalOutputList.Add( 2U, SUPPORTSFEEDBACK );
+            SUPPORTSFEEDBACK = new DigitalOutput( SUPPORTSFEEDBACK__DigitalOutput__, this );
+            m_DigitalOutputList.Add( SUPPORTSFEEDBACK__DigitalOutput__, SUPPORTSFEEDBACK );
             
-            SUPPORTSUSERNAME = new DigitalOutput( 3U, this );
-            m_DigitalOutputList.Add( 3U, SUPPORTSUSERNAME );
+            SUPPORTSUSERNAME = new DigitalOutput( SUPPORTSUSERNAME__DigitalOutput__, this );
+            m_DigitalOutputList.Add( SUPPORTSUSERNAME__DigitalOutput__, SUPPORTSUSERNAME );
             
-            SUPPORTSPASSWORD = new DigitalOutput( 4U, this );
-            m_DigitalOutputList.Add( 4U, SUPPORTSPASSWORD );
+            SUPPORTSPASSWORD = new DigitalOutput( SUPPORTSPASSWORD__DigitalOutput__, this );
+            m_DigitalOutputList.Add( SUPPORTSPASSWORD__DigitalOutput__, SUPPORTSPASSWORD );
             
-            AUTHENTICATIONISREQUIRED = new DigitalOutput( 5U, this );
-            m_DigitalOutputList.Add( 5U, AUTHENTICATIONISREQUIRED );
+            AUTHENTICATIONISREQUIRED = new DigitalOutput( AUTHENTICATIONISREQUIRED__DigitalOutput__, this );
+            m_DigitalOutputList.Add( AUTHENTICATIONISREQUIRED__DigitalOutput__, AUTHENTICATIONISREQUIRED );
             
-            SUPPORTSARROWKEYS = new DigitalOutput( 6U, this );
-            m_DigitalOutputList.Add( 6U, SUPPORTSARROWKEYS );
+            SUPPORTSARROWKEYS = new DigitalOutput( SUPPORTSARROWKEYS__DigitalOutput__, this );
+            m_DigitalOutputList.Add( SUPPORTSARROWKEYS__DigitalOutput__, SUPPORTSARROWKEYS );
             
-            SUPPORTSARROWUP = new DigitalOutput( 7U, this );
-            m_DigitalOutputList.Add( 7U, SUPPORTSARROWUP );
+            SUPPORTSARROWUP = new DigitalOutput( SUPPORTSARROWUP__DigitalOutput__, this );
+            m_DigitalOutputList.Add( SUPPORTSARROWUP__DigitalOutput__, SUPPORTSARROWUP );
             
-            SUPPORTSARROWDOWN = new DigitalOutput( 8U, this );
-            m_DigitalOutputList.Add( 8U, SUPPORTSARROWDOWN );
+            SUPPORTSARROWDOWN = new DigitalOutput( SUPPORTSARROWDOWN__DigitalOutput__, this );
+            m_DigitalOutputList.Add( SUPPORTSARROWDOWN__DigitalOutput__, SUPPORTSARROWDOWN );
             
-            SUPPORTSARROWLEFT = new DigitalOutput( 9U, this );
-            m_DigitalOutputList.Add( 9U, SUPPORTSARROWLEFT );
+            SUPPORTSARROWLEFT = new DigitalOutput( SUPPORTSARROWLEFT__DigitalOutput__, this );
+            m_DigitalOutputList.Add( SUPPORTSARROWLEFT__DigitalOutput__, SUPPORTSARROWLEFT );
             
-            SUPPORTSARROWRIGHT = new DigitalOutput( 10U, this );
-            m_DigitalOutputList.Add( 10U, SUPPORTSARROWRIGHT );
+            SUPPORTSARROWRIGHT = new DigitalOutput( SUPPORTSARROWRIGHT__DigitalOutput__, this );
+            m_DigitalOutputList.Add( SUPPORTSARROWRIGHT__DigitalOutput__, SUPPORTSARROWRIGHT );
             
-            SUPPORTSSELECT = new DigitalOutput( 11U, this );
-            m_DigitalOutputList.Add( 11U, SUPPORTSSELECT );
+            SUPPORTSSELECT = new DigitalOutput( SUPPORTSSELECT__DigitalOutput__, this );
+            m_DigitalOutputList.Add( SUPPORTSSELECT__DigitalOutput__, SUPPORTSSELECT );
             
-            SUPPORTSCLEAR = new DigitalOutput( 12U, this );
-            m_DigitalOutputList.Add( 12U, SUPPORTSCLEAR );
+            SUPPORTSCLEAR = new DigitalOutput( SUPPORTSCLEAR__DigitalOutput__, this );
+            m_DigitalOutputList.Add( SUPPORTSCLEAR__DigitalOutput__, SUPPORTSCLEAR );
             
-            SUPPORTSEXIT = new DigitalOutput( 13U, this );
-            m_DigitalOutputList.Add( 13U, SUPPORTSEXIT );
+            SUPPORTSEXIT = new DigitalOutput( SUPPORTSEXIT__DigitalOutput__, this );
+            m_DigitalOutputList.Add( SUPPORTSEXIT__DigitalOutput__, SUPPORTSEXIT );
             
-            SUPPORTSHOME = new DigitalOutput( 14U, this );
-            m_DigitalOutputList.Add( 14U, SUPPORTSHOME );
+            SUPPORTSHOME = new DigitalOutput( SUPPORTSHOME__DigitalOutput__, this );
+            m_DigitalOutputList.Add( SUPPORTSHOME__DigitalOutput__, SUPPORTSHOME );
             
-            SUPPORTSMENU = new DigitalOutput( 15U, this );
-            m_DigitalOutputList.Add( 15U, SUPPORTSMENU );
+            SUPPORTSMENU = new DigitalOutput( SUPPORTSMENU__DigitalOutput__, this );
+            m_DigitalOutputList.Add( SUPPORTSMENU__DigitalOutput__, SUPPORTSMENU );
             
-            SUPPORTSSEARCH = new DigitalOutput( 16U, this );
-            m_DigitalOutputList.Add( 16U, SUPPORTSSEARCH );
+            SUPPORTSSEARCH = new DigitalOutput( SUPPORTSSEARCH__DigitalOutput__, this );
+            m_DigitalOutputList.Add( SUPPORTSSEARCH__DigitalOutput__, SUPPORTSSEARCH );
             
             // CONNECTION_F sits at 17, between SUPPORTSSEARCH at 16 and SUPPORTSDISCONNECT at 18.
-            // Because every index in this run is a literal, adding an output here means choosing a
-            // free number rather than relying on position.
-            CONNECTION_F = new DigitalOutput( 17U, this );
-            m_DigitalOutputList.Add( 17U, CONNECTION_F );
+            CONNECTION_F = new DigitalOutput( CONNECTION_F__DigitalOutput__, this );
+            m_DigitalOutputList.Add( CONNECTION_F__DigitalOutput__, CONNECTION_F );
             
-            SUPPORTSDISCONNECT = new DigitalOutput( 18U, this );
-            m_DigitalOutputList.Add( 18U, SUPPORTSDISCONNECT );
+            SUPPORTSDISCONNECT = new DigitalOutput( SUPPORTSDISCONNECT__DigitalOutput__, this );
+            m_DigitalOutputList.Add( SUPPORTSDISCONNECT__DigitalOutput__, SUPPORTSDISCONNECT );
             
-            SUPPORTSRECONNECT = new DigitalOutput( 19U, this );
-            m_DigitalOutputList.Add( 19U, SUPPORTSRECONNECT );
+            SUPPORTSRECONNECT = new DigitalOutput( SUPPORTSRECONNECT__DigitalOutput__, this );
+            m_DigitalOutputList.Add( SUPPORTSRECONNECT__DigitalOutput__, SUPPORTSRECONNECT );
             
-            SUPPORTSKEYPADNUMBER = new DigitalOutput( 20U, this );
-            m_DigitalOutputList.Add( 20U, SUPPORTSKEYPADNUMBER );
+            SUPPORTSKEYPADNUMBER = new DigitalOutput( SUPPORTSKEYPADNUMBER__DigitalOutput__, this );
+            m_DigitalOutputList.Add( SUPPORTSKEYPADNUMBER__DigitalOutput__, SUPPORTSKEYPADNUMBER );
             
-            SUPPORTSKEYPADLINE1 = new DigitalOutput( 21U, this );
-            m_DigitalOutputList.Add( 21U, SUPPORTSKEYPADLINE1 );
+            SUPPORTSKEYPADLINE1 = new DigitalOutput( SUPPORTSKEYPADLINE1__DigitalOutput__, this );
+            m_DigitalOutputList.Add( SUPPORTSKEYPADLINE1__DigitalOutput__, SUPPORTSKEYPADLINE1 );
             
-            SUPPORTSKEYPADLINE2 = new DigitalOutput( 22U, this );
-            m_DigitalOutputList.Add( 22U, SUPPORTSKEYPADLINE2 );
+            SUPPORTSKEYPADLINE2 = new DigitalOutput( SUPPORTSKEYPADLINE2__DigitalOutput__, this );
+            m_DigitalOutputList.Add( SUPPORTSKEYPADLINE2__DigitalOutput__, SUPPORTSKEYPADLINE2 );
             
-            SUPPORTSKEYPADPOUND = new DigitalOutput( 23U, this );
-            m_DigitalOutputList.Add( 23U, SUPPORTSKEYPADPOUND );
+            SUPPORTSKEYPADPOUND = new DigitalOutput( SUPPORTSKEYPADPOUND__DigitalOutput__, this );
+            m_DigitalOutputList.Add( SUPPORTSKEYPADPOUND__DigitalOutput__, SUPPORTSKEYPADPOUND );
             
-            SUPPORTSKEYPADASTERISK = new DigitalOutput( 24U, this );
-            m_DigitalOutputList.Add( 24U, SUPPORTSKEYPADASTERISK );
+            SUPPORTSKEYPADASTERISK = new DigitalOutput( SUPPORTSKEYPADASTERISK__DigitalOutput__, this );
+            m_DigitalOutputList.Add( SUPPORTSKEYPADASTERISK__DigitalOutput__, SUPPORTSKEYPADASTERISK );
             
-            SUPPORTSKEYPADBACKSPACE = new DigitalOutput( 25U, this );
-            m_DigitalOutputList.Add( 25U, SUPPORTSKEYPADBACKSPACE );
+            SUPPORTSKEYPADBACKSPACE = new DigitalOutput( SUPPORTSKEYPADBACKSPACE__DigitalOutput__, this );
+            m_DigitalOutputList.Add( SUPPORTSKEYPADBACKSPACE__DigitalOutput__, SUPPORTSKEYPADBACKSPACE );
             
-            SUPPORTSPERIOD = new DigitalOutput( 26U, this );
-            m_DigitalOutputList.Add( 26U, SUPPORTSPERIOD );
+            SUPPORTSPERIOD = new DigitalOutput( SUPPORTSPERIOD__DigitalOutput__, this );
+            m_DigitalOutputList.Add( SUPPORTSPERIOD__DigitalOutput__, SUPPORTSPERIOD );
             
-            SUPPORTSDASH = new DigitalOutput( 27U, this );
-            m_DigitalOutputList.Add( 27U, SUPPORTSDASH );
+            SUPPORTSDASH = new DigitalOutput( SUPPORTSDASH__DigitalOutput__, this );
+            m_DigitalOutputList.Add( SUPPORTSDASH__DigitalOutput__, SUPPORTSDASH );
             
-            SUPPORTSENTER = new DigitalOutput( 28U, this );
-            m_DigitalOutputList.Add( 28U, SUPPORTSENTER );
+            SUPPORTSENTER = new DigitalOutput( SUPPORTSENTER__DigitalOutput__, this );
+            m_DigitalOutputList.Add( SUPPORTSENTER__DigitalOutput__, SUPPORTSENTER );
             
             // SUPPORTSFUNCTIONBUTTON1 to SUPPORTSFUNCTIONBUTTON8 take output indices 29 to 36, one
             // per FUNCTIONBUTTON input. Those inputs themselves sit at 34 to 41 in the input
             // space.
-            SUPPORTSFUNCTIONBUTTON1 = new DigitalOutput( 29U, this );
-            m_DigitalOutputList.Add( 29U, SUPPORTSFUNCTIONBUTTON1 );
+            SUPPORTSFUNCTIONBUTTON1 = new DigitalOutput( SUPPORTSFUNCTIONBUTTON1__DigitalOutput__, this );
+            m_DigitalOutputList.Add( SUPPORTSFUNCTIONBUTTON1__DigitalOutput__, SUPPORTSFUNCTIONBUTTON1 );
             
-            SUPPORTSFUNCTIONBUTTON2 = new DigitalOutput( 30U, this );
-            m_DigitalOutputList.Add( 30U, SUPPORTSFUNCTIONBUTTON2 );
+            SUPPORTSFUNCTIONBUTTON2 = new DigitalOutput( SUPPORTSFUNCTIONBUTTON2__DigitalOutput__, this );
+            m_DigitalOutputList.Add( SUPPORTSFUNCTIONBUTTON2__DigitalOutput__, SUPPORTSFUNCTIONBUTTON2 );
             
-            SUPPORTSFUNCTIONBUTTON3 = new DigitalOutput( 31U, this );
-            m_DigitalOutputList.Add( 31U, SUPPORTSFUNCTIONBUTTON3 );
+            SUPPORTSFUNCTIONBUTTON3 = new DigitalOutput( SUPPORTSFUNCTIONBUTTON3__DigitalOutput__, this );
+            m_DigitalOutputList.Add( SUPPORTSFUNCTIONBUTTON3__DigitalOutput__, SUPPORTSFUNCTIONBUTTON3 );
             
-            SUPPORTSFUNCTIONBUTTON4 = new DigitalOutput( 32U, this );
-            m_DigitalOutputList.Add( 32U, SUPPORTSFUNCTIONBUTTON4 );
+            SUPPORTSFUNCTIONBUTTON4 = new DigitalOutput( SUPPORTSFUNCTIONBUTTON4__DigitalOutput__, this );
+            m_DigitalOutputList.Add( SUPPORTSFUNCTIONBUTTON4__DigitalOutput__, SUPPORTSFUNCTIONBUTTON4 );
             
-            SUPPORTSFUNCTIONBUTTON5 = new DigitalOutput( 33U, this );
-            m_DigitalOutputList.Add( 33U, SUPPORTSFUNCTIONBUTTON5 );
+            SUPPORTSFUNCTIONBUTTON5 = new DigitalOutput( SUPPORTSFUNCTIONBUTTON5__DigitalOutput__, this );
+            m_DigitalOutputList.Add( SUPPORTSFUNCTIONBUTTON5__DigitalOutput__, SUPPORTSFUNCTIONBUTTON5 );
             
-            SUPPORTSFUNCTIONBUTTON6 = new DigitalOutput( 34U, this );
-            m_DigitalOutputList.Add( 34U, SUPPORTSFUNCTIONBUTTON6 );
+            SUPPORTSFUNCTIONBUTTON6 = new DigitalOutput( SUPPORTSFUNCTIONBUTTON6__DigitalOutput__, this );
+            m_DigitalOutputList.Add( SUPPORTSFUNCTIONBUTTON6__DigitalOutput__, SUPPORTSFUNCTIONBUTTON6 );
             
-            SUPPORTSFUNCTIONBUTTON7 = new DigitalOutput( 35U, this );
-            m_DigitalOutputList.Add( 35U, SUPPORTSFUNCTIONBUTTON7 );
+            SUPPORTSFUNCTIONBUTTON7 = new DigitalOutput( SUPPORTSFUNCTIONBUTTON7__DigitalOutput__, this );
+            m_DigitalOutputList.Add( SUPPORTSFUNCTIONBUTTON7__DigitalOutput__, SUPPORTSFUNCTIONBUTTON7 );
             
-            SUPPORTSFUNCTIONBUTTON8 = new DigitalOutput( 36U, this );
-            m_DigitalOutputList.Add( 36U, SUPPORTSFUNCTIONBUTTON8 );
+            SUPPORTSFUNCTIONBUTTON8 = new DigitalOutput( SUPPORTSFUNCTIONBUTTON8__DigitalOutput__, this );
+            m_DigitalOutputList.Add( SUPPORTSFUNCTIONBUTTON8__DigitalOutput__, SUPPORTSFUNCTIONBUTTON8 );
             
             // The six ..._ENABLED outputs take 37 to 42. The four SYSTEM_... outputs take 43 to 46
             // as single signals, separate from the per-area arrays created below.
-            ARM_STAY_ENABLED = new DigitalOutput( 37U, this );
-            m_DigitalOutputList.Add( 37U, ARM_STAY_ENABLED );
+            ARM_STAY_ENABLED = new DigitalOutput( ARM_STAY_ENABLED__DigitalOutput__, this );
+            m_DigitalOutputList.Add( ARM_STAY_ENABLED__DigitalOutput__, ARM_STAY_ENABLED );
             
-            ARM_STAY_INSTANT_ENABLED = new DigitalOutput( 38U, this );
-            m_DigitalOutputList.Add( 38U, ARM_STAY_INSTANT_ENABLED );
+            ARM_STAY_INSTANT_ENABLED = new DigitalOutput( ARM_STAY_INSTANT_ENABLED__DigitalOutput__, this );
+            m_DigitalOutputList.Add( ARM_STAY_INSTANT_ENABLED__DigitalOutput__, ARM_STAY_INSTANT_ENABLED );
             
-            ARM_AWAY_ENABLED = new DigitalOutput( 39U, this );
-            m_DigitalOutputList.Add( 39U, ARM_AWAY_ENABLED );
+            ARM_AWAY_ENABLED = new DigitalOutput( ARM_AWAY_ENABLED__DigitalOutput__, this );
+            m_DigitalOutputList.Add( ARM_AWAY_ENABLED__DigitalOutput__, ARM_AWAY_ENABLED );
             
-            ARM_AWAY_INSTANT_ENABLED = new DigitalOutput( 40U, this );
-            m_DigitalOutputList.Add( 40U, ARM_AWAY_INSTANT_ENABLED );
+            ARM_AWAY_INSTANT_ENABLED = new DigitalOutput( ARM_AWAY_INSTANT_ENABLED__DigitalOutput__, this );
+            m_DigitalOutputList.Add( ARM_AWAY_INSTANT_ENABLED__DigitalOutput__, ARM_AWAY_INSTANT_ENABLED );
             
-            FORCEARM_STAY_ENABLED = new DigitalOutput( 41U, this );
-            m_DigitalOutputList.Add( 41U, FORCEARM_STAY_ENABLED );
+            FORCEARM_STAY_ENABLED = new DigitalOutput( FORCEARM_STAY_ENABLED__DigitalOutput__, this );
+            m_DigitalOutputList.Add( FORCEARM_STAY_ENABLED__DigitalOutput__, FORCEARM_STAY_ENABLED );
             
-            FORCEARM_AWAY_ENABLED = new DigitalOutput( 42U, this );
-            m_DigitalOutputList.Add( 42U, FORCEARM_AWAY_ENABLED );
+            FORCEARM_AWAY_ENABLED = new DigitalOutput( FORCEARM_AWAY_ENABLED__DigitalOutput__, this );
+            m_DigitalOutputList.Add( FORCEARM_AWAY_ENABLED__DigitalOutput__, FORCEARM_AWAY_ENABLED );
             
-            SYSTEM_DISARMED = new DigitalOutput( 43U, this );
-            m_DigitalOutputList.Add( 43U, SYSTEM_DISARMED );
+            SYSTEM_DISARMED = new DigitalOutput( SYSTEM_DISARMED__DigitalOutput__, this );
+            m_DigitalOutputList.Add( SYSTEM_DISARMED__DigitalOutput__, SYSTEM_DISARMED );
             
-            SYSTEM_ARMED_STAY = new DigitalOutput( 44U, this );
-            m_DigitalOutputList.Add( 44U, SYSTEM_ARMED_STAY );
+            SYSTEM_ARMED_STAY = new DigitalOutput( SYSTEM_ARMED_STAY__DigitalOutput__, this );
+            m_DigitalOutputList.Add( SYSTEM_ARMED_STAY__DigitalOutput__, SYSTEM_ARMED_STAY );
             
-            SYSTEM_ARMED_AWAY = new DigitalOutput( 45U, this );
-            m_DigitalOutputList.Add( 45U, SYSTEM_ARMED_AWAY );
+            SYSTEM_ARMED_AWAY = new DigitalOutput( SYSTEM_ARMED_AWAY__DigitalOutput__, this );
+            m_DigitalOutputList.Add( SYSTEM_ARMED_AWAY__DigitalOutput__, SYSTEM_ARMED_AWAY );
             
-            SYSTEM_IN_ALARM = new DigitalOutput( 46U, this );
-            m_DigitalOutputList.Add( 46U, SYSTEM_IN_ALARM );
+            SYSTEM_IN_ALARM = new DigitalOutput( SYSTEM_IN_ALARM__DigitalOutput__, this );
+            m_DigitalOutputList.Add( SYSTEM_IN_ALARM__DigitalOutput__, SYSTEM_IN_ALARM );
             
             // USERATTRIBUTE_ISAVAILABLE fills 47 to 56, directly after SYSTEM_IN_ALARM at 46.
             // Output arrays pass only one index to each constructor, while the input arrays above
@@ -467,8 +461,8 @@ namespace CrestronModule_CRESTRONDEVICEDRIVERSSECURITYSYSTEMMODULE_V2_0
             USERATTRIBUTE_ISAVAILABLE = new InOutArray<DigitalOutput>( 10, this );
             for( uint i = 0; i < 10; i++ )
             {
-                USERATTRIBUTE_ISAVAILABLE[i+1] = new DigitalOutput( 47U + i, this );
-                m_DigitalOutputList.Add( 47U + i, USERATTRIBUTE_ISAVAILABLE[i+1] );
+                USERATTRIBUTE_ISAVAILABLE[i+1] = new DigitalOutput( USERATTRIBUTE_ISAVAILABLE__DigitalOutput__ + i, this );
+                m_DigitalOutputList.Add( USERATTRIBUTE_ISAVAILABLE__DigitalOutput__ + i, USERATTRIBUTE_ISAVAILABLE[i+1] );
             }
             
             USERATTRIBUTE_ISPERSISTENT = new InOutArray<DigitalOutput>( 10, this );
@@ -550,50 +544,50 @@ namespace CrestronModule_CRESTRONDEVICEDRIVERSSECURITYSYSTEMMODULE_V2_0
             
             // Analog inputs have their own index space. PORT at 3 and ID at 4 are the only single
             // analog inputs created in this method.
-            PORT = new AnalogInput( 3U, this );
-            m_AnalogInputList.Add( 3U, PORT );
+            PORT = new AnalogInput( PORT__AnalogSerialInput__, this );
+            m_AnalogInputList.Add( PORT__AnalogSerialInput__, PORT );
             
-            ID = new AnalogInput( 4U, this );
-            m_AnalogInputList.Add( 4U, ID );
+            ID = new AnalogInput( ID__AnalogSerialInput__, this );
+            m_AnalogInputList.Add( ID__AnalogSerialInput__, ID );
             
-            // USERATTRIBUTE_ANALOGVALUE runs 17 to 26, with 17U as the shared base passed to every
+            // USERATTRIBUTE_ANALOGVALUE runs 17 to 26, with 17 as the shared base passed to every
             // element. It follows the same 1-based element layout as the digital user-attribute
             // arrays.
             USERATTRIBUTE_ANALOGVALUE = new InOutArray<AnalogInput>( 10, this );
             for( uint i = 0; i < 10; i++ )
             {
-                USERATTRIBUTE_ANALOGVALUE[i+1] = new AnalogInput( 17U + i, 17U, this );
-                m_AnalogInputList.Add( 17U + i, USERATTRIBUTE_ANALOGVALUE[i+1] );
+                USERATTRIBUTE_ANALOGVALUE[i+1] = new AnalogInput( USERATTRIBUTE_ANALOGVALUE__AnalogSerialInput__ + i, USERATTRIBUTE_ANALOGVALUE__AnalogSerialInput__, this );
+                m_AnalogInputList.Add( USERATTRIBUTE_ANALOGVALUE__AnalogSerialInput__ + i, USERATTRIBUTE_ANALOGVALUE[i+1] );
             }
             
             // Analog outputs are again numbered independently. CURRENTPORT is at 2,
             // AUTHENTICATIONSTATUS and the three count outputs at 12 to 15, and the three page
             // outputs at 28 to 30.
-            CURRENTPORT = new AnalogOutput( 2U, this );
-            m_AnalogOutputList.Add( 2U, CURRENTPORT );
+            CURRENTPORT = new AnalogOutput( CURRENTPORT__AnalogSerialOutput__, this );
+            m_AnalogOutputList.Add( CURRENTPORT__AnalogSerialOutput__, CURRENTPORT );
             
-            AUTHENTICATIONSTATUS = new AnalogOutput( 12U, this );
-            m_AnalogOutputList.Add( 12U, AUTHENTICATIONSTATUS );
+            AUTHENTICATIONSTATUS = new AnalogOutput( AUTHENTICATIONSTATUS__AnalogSerialOutput__, this );
+            m_AnalogOutputList.Add( AUTHENTICATIONSTATUS__AnalogSerialOutput__, AUTHENTICATIONSTATUS );
             
-            NUMBEROFAREAS = new AnalogOutput( 13U, this );
-            m_AnalogOutputList.Add( 13U, NUMBEROFAREAS );
+            NUMBEROFAREAS = new AnalogOutput( NUMBEROFAREAS__AnalogSerialOutput__, this );
+            m_AnalogOutputList.Add( NUMBEROFAREAS__AnalogSerialOutput__, NUMBEROFAREAS );
             
-            NUMBEROFLEDS = new AnalogOutput( 14U, this );
-            m_AnalogOutputList.Add( 14U, NUMBEROFLEDS );
+            NUMBEROFLEDS = new AnalogOutput( NUMBEROFLEDS__AnalogSerialOutput__, this );
+            m_AnalogOutputList.Add( NUMBEROFLEDS__AnalogSerialOutput__, NUMBEROFLEDS );
             
-            NUMBEROFFUNCTIONBUTTONS = new AnalogOutput( 15U, this );
-            m_AnalogOutputList.Add( 15U, NUMBEROFFUNCTIONBUTTONS );
+            NUMBEROFFUNCTIONBUTTONS = new AnalogOutput( NUMBEROFFUNCTIONBUTTONS__AnalogSerialOutput__, this );
+            m_AnalogOutputList.Add( NUMBEROFFUNCTIONBUTTONS__AnalogSerialOutput__, NUMBEROFFUNCTIONBUTTONS );
             
             // USERATTRIBUTENUMPAGES, USERATTRIBUTENUMITEMSPERPAGE and USERATTRIBUTESCURRENTPAGENUM
             // are single outputs. The per-attribute arrays they accompany all hold ten elements.
-            USERATTRIBUTENUMPAGES = new AnalogOutput( 28U, this );
-            m_AnalogOutputList.Add( 28U, USERATTRIBUTENUMPAGES );
+            USERATTRIBUTENUMPAGES = new AnalogOutput( USERATTRIBUTENUMPAGES__AnalogSerialOutput__, this );
+            m_AnalogOutputList.Add( USERATTRIBUTENUMPAGES__AnalogSerialOutput__, USERATTRIBUTENUMPAGES );
             
-            USERATTRIBUTENUMITEMSPERPAGE = new AnalogOutput( 29U, this );
-            m_AnalogOutputList.Add( 29U, USERATTRIBUTENUMITEMSPERPAGE );
+            USERATTRIBUTENUMITEMSPERPAGE = new AnalogOutput( USERATTRIBUTENUMITEMSPERPAGE__AnalogSerialOutput__, this );
+            m_AnalogOutputList.Add( USERATTRIBUTENUMITEMSPERPAGE__AnalogSerialOutput__, USERATTRIBUTENUMITEMSPERPAGE );
             
-            USERATTRIBUTESCURRENTPAGENUM = new AnalogOutput( 30U, this );
-            m_AnalogOutputList.Add( 30U, USERATTRIBUTESCURRENTPAGENUM );
+            USERATTRIBUTESCURRENTPAGENUM = new AnalogOutput( USERATTRIBUTESCURRENTPAGENUM__AnalogSerialOutput__, this );
+            m_AnalogOutputList.Add( USERATTRIBUTESCURRENTPAGENUM__AnalogSerialOutput__, USERATTRIBUTESCURRENTPAGENUM );
             
             // USERATTRIBUTE_TYPE, USERATTRIBUTE_DATATYPE and USERATTRIBUTE_REQUIREDFORCONNECTION
             // form three back-to-back runs: 51 to 60, 61 to 70 and 71 to 80. Element [k] of each
@@ -601,22 +595,22 @@ namespace CrestronModule_CRESTRONDEVICEDRIVERSSECURITYSYSTEMMODULE_V2_0
             USERATTRIBUTE_TYPE = new InOutArray<AnalogOutput>( 10, this );
             for( uint i = 0; i < 10; i++ )
             {
-                USERATTRIBUTE_TYPE[i+1] = new AnalogOutput( 51U + i, this );
-                m_AnalogOutputList.Add( 51U + i, USERATTRIBUTE_TYPE[i+1] );
+                USERATTRIBUTE_TYPE[i+1] = new AnalogOutput( USERATTRIBUTE_TYPE__AnalogSerialOutput__ + i, this );
+                m_AnalogOutputList.Add( USERATTRIBUTE_TYPE__AnalogSerialOutput__ + i, USERATTRIBUTE_TYPE[i+1] );
             }
             
             USERATTRIBUTE_DATATYPE = new InOutArray<AnalogOutput>( 10, this );
             for( uint i = 0; i < 10; i++ )
             {
-                USERATTRIBUTE_DATATYPE[i+1] = new AnalogOutput( 61U + i, this );
-                m_AnalogOutputList.Add( 61U + i, USERATTRIBUTE_DATATYPE[i+1] );
+                USERATTRIBUTE_DATATYPE[i+1] = new AnalogOutput( USERATTRIBUTE_DATATYPE__AnalogSerialOutput__ + i, this );
+                m_AnalogOutputList.Add( USERATTRIBUTE_DATATYPE__AnalogSerialOutput__ + i, USERATTRIBUTE_DATATYPE[i+1] );
             }
             
             USERATTRIBUTE_REQUIREDFORCONNECTION = new InOutArray<AnalogOutput>( 10, this );
             for( uint i = 0; i < 10; i++ )
             {
-                USERATTRIBUTE_REQUIREDFORCONNECTION[i+1] = new AnalogOutput( 71U + i, this );
-                m_AnalogOutputList.Add( 71U + i, USERATTRIBUTE_REQUIREDFORCONNECTION[i+1] );
+                USERATTRIBUTE_REQUIREDFORCONNECTION[i+1] = new AnalogOutput( USERATTRIBUTE_REQUIREDFORCONNECTION__AnalogSerialOutput__ + i, this );
+                m_AnalogOutputList.Add( USERATTRIBUTE_REQUIREDFORCONNECTION__AnalogSerialOutput__ + i, USERATTRIBUTE_REQUIREDFORCONNECTION[i+1] );
             }
             
             // AREA_ALARM_STATE has one analog value per area and LED_STATE one per LED, both from
@@ -638,116 +632,116 @@ namespace CrestronModule_CRESTRONDEVICEDRIVERSSECURITYSYSTEMMODULE_V2_0
             // FILE at serial input 0 accepts up to 2000 characters, IPADDRESS at 2 up to 200, and
             // USERNAME and PASSCODE at 5 and 6 up to 50 each. FILE and PASSCODE are the only
             // string inputs given an OnSerialChange handler in this method.
-            FILE = new StringInput( 0, 2000, this );
-            m_StringInputList.Add( 0, FILE );
+            FILE = new StringInput( FILE__AnalogSerialInput__, 2000, this );
+            m_StringInputList.Add( FILE__AnalogSerialInput__, FILE );
             
-            IPADDRESS = new StringInput( 2, 200, this );
-            m_StringInputList.Add( 2, IPADDRESS );
+            IPADDRESS = new StringInput( IPADDRESS__AnalogSerialInput__, 200, this );
+            m_StringInputList.Add( IPADDRESS__AnalogSerialInput__, IPADDRESS );
             
-            USERNAME = new StringInput( 5, 50, this );
-            m_StringInputList.Add( 5, USERNAME );
+            USERNAME = new StringInput( USERNAME__AnalogSerialInput__, 50, this );
+            m_StringInputList.Add( USERNAME__AnalogSerialInput__, USERNAME );
             
-            PASSCODE = new StringInput( 6, 50, this );
-            m_StringInputList.Add( 6, PASSCODE );
+            PASSCODE = new StringInput( PASSCODE__AnalogSerialInput__, 50, this );
+            m_StringInputList.Add( PASSCODE__AnalogSerialInput__, PASSCODE );
             
-            // The ten USERATTRIBUTE_STRINGVALUE inputs sit at 7 to 16, with 7U passed as their
+            // The ten USERATTRIBUTE_STRINGVALUE inputs sit at 7 to 16, with 7 passed as their
             // shared base. Each is capped at 50 characters.
             USERATTRIBUTE_STRINGVALUE = new InOutArray<StringInput>( 10, this );
             for( uint i = 0; i < 10; i++ )
             {
-                USERATTRIBUTE_STRINGVALUE[i+1] = new StringInput( 7U + i, 7U, 50, this );
-                m_StringInputList.Add( 7U + i, USERATTRIBUTE_STRINGVALUE[i+1] );
+                USERATTRIBUTE_STRINGVALUE[i+1] = new StringInput( USERATTRIBUTE_STRINGVALUE__AnalogSerialInput__ + i, USERATTRIBUTE_STRINGVALUE__AnalogSerialInput__, 50, this );
+                m_StringInputList.Add( USERATTRIBUTE_STRINGVALUE__AnalogSerialInput__ + i, USERATTRIBUTE_STRINGVALUE[i+1] );
             }
             
             // Serial outputs start at 0 with TX, then PACKETTX at 1. SDKVERSION follows at 3, so
             // index 2 is given to no serial output in this method.
-            TX = new StringOutput( 0, this );
-            m_StringOutputList.Add( 0, TX );
+            TX = new StringOutput( TX__AnalogSerialOutput__, this );
+            m_StringOutputList.Add( TX__AnalogSerialOutput__, TX );
             
-            PACKETTX = new StringOutput( 1, this );
-            m_StringOutputList.Add( 1, PACKETTX );
+            PACKETTX = new StringOutput( PACKETTX__AnalogSerialOutput__, this );
+            m_StringOutputList.Add( PACKETTX__AnalogSerialOutput__, PACKETTX );
             
             // SDKVERSION through GUID take 3 to 11. This method only creates and registers them;
             // none is written here.
-            SDKVERSION = new StringOutput( 3, this );
-            m_StringOutputList.Add( 3, SDKVERSION );
+            SDKVERSION = new StringOutput( SDKVERSION__AnalogSerialOutput__, this );
+            m_StringOutputList.Add( SDKVERSION__AnalogSerialOutput__, SDKVERSION );
             
-            MANUFACTURER = new StringOutput( 4, this );
-            m_StringOutputList.Add( 4, MANUFACTURER );
+            MANUFACTURER = new StringOutput( MANUFACTURER__AnalogSerialOutput__, this );
+            m_StringOutputList.Add( MANUFACTURER__AnalogSerialOutput__, MANUFACTURER );
             
-            BASEMODEL = new StringOutput( 5, this );
-            m_StringOutputList.Add( 5, BASEMODEL );
+            BASEMODEL = new StringOutput( BASEMODEL__AnalogSerialOutput__, this );
+            m_StringOutputList.Add( BASEMODEL__AnalogSerialOutput__, BASEMODEL );
             
-            SUPPORTEDMODELS = new StringOutput( 6, this );
-            m_StringOutputList.Add( 6, SUPPORTEDMODELS );
+            SUPPORTEDMODELS = new StringOutput( SUPPORTEDMODELS__AnalogSerialOutput__, this );
+            m_StringOutputList.Add( SUPPORTEDMODELS__AnalogSerialOutput__, SUPPORTEDMODELS );
             
-            SUPPORTEDSERIES = new StringOutput( 7, this );
-            m_StringOutputList.Add( 7, SUPPORTEDSERIES );
+            SUPPORTEDSERIES = new StringOutput( SUPPORTEDSERIES__AnalogSerialOutput__, this );
+            m_StringOutputList.Add( SUPPORTEDSERIES__AnalogSerialOutput__, SUPPORTEDSERIES );
             
-            DESCRIPTION = new StringOutput( 8, this );
-            m_StringOutputList.Add( 8, DESCRIPTION );
+            DESCRIPTION = new StringOutput( DESCRIPTION__AnalogSerialOutput__, this );
+            m_StringOutputList.Add( DESCRIPTION__AnalogSerialOutput__, DESCRIPTION );
             
-            DRIVERVERSION = new StringOutput( 9, this );
-            m_StringOutputList.Add( 9, DRIVERVERSION );
+            DRIVERVERSION = new StringOutput( DRIVERVERSION__AnalogSerialOutput__, this );
+            m_StringOutputList.Add( DRIVERVERSION__AnalogSerialOutput__, DRIVERVERSION );
             
-            DRIVERVERSIONDATE = new StringOutput( 10, this );
-            m_StringOutputList.Add( 10, DRIVERVERSIONDATE );
+            DRIVERVERSIONDATE = new StringOutput( DRIVERVERSIONDATE__AnalogSerialOutput__, this );
+            m_StringOutputList.Add( DRIVERVERSIONDATE__AnalogSerialOutput__, DRIVERVERSIONDATE );
             
-            GUID = new StringOutput( 11, this );
-            m_StringOutputList.Add( 11, GUID );
+            GUID = new StringOutput( GUID__AnalogSerialOutput__, this );
+            m_StringOutputList.Add( GUID__AnalogSerialOutput__, GUID );
             
             // RXOUT, LOG and the two KEYPADTEXTLINE outputs take 16 to 19. The function-button
             // text outputs follow at 20 to 27.
-            RXOUT = new StringOutput( 16, this );
-            m_StringOutputList.Add( 16, RXOUT );
+            RXOUT = new StringOutput( RXOUT__AnalogSerialOutput__, this );
+            m_StringOutputList.Add( RXOUT__AnalogSerialOutput__, RXOUT );
             
-            LOG = new StringOutput( 17, this );
-            m_StringOutputList.Add( 17, LOG );
+            LOG = new StringOutput( LOG__AnalogSerialOutput__, this );
+            m_StringOutputList.Add( LOG__AnalogSerialOutput__, LOG );
             
-            KEYPADTEXTLINE1 = new StringOutput( 18, this );
-            m_StringOutputList.Add( 18, KEYPADTEXTLINE1 );
+            KEYPADTEXTLINE1 = new StringOutput( KEYPADTEXTLINE1__AnalogSerialOutput__, this );
+            m_StringOutputList.Add( KEYPADTEXTLINE1__AnalogSerialOutput__, KEYPADTEXTLINE1 );
             
-            KEYPADTEXTLINE2 = new StringOutput( 19, this );
-            m_StringOutputList.Add( 19, KEYPADTEXTLINE2 );
+            KEYPADTEXTLINE2 = new StringOutput( KEYPADTEXTLINE2__AnalogSerialOutput__, this );
+            m_StringOutputList.Add( KEYPADTEXTLINE2__AnalogSerialOutput__, KEYPADTEXTLINE2 );
             
-            FUNCTIONBUTTON1TEXT = new StringOutput( 20, this );
-            m_StringOutputList.Add( 20, FUNCTIONBUTTON1TEXT );
+            FUNCTIONBUTTON1TEXT = new StringOutput( FUNCTIONBUTTON1TEXT__AnalogSerialOutput__, this );
+            m_StringOutputList.Add( FUNCTIONBUTTON1TEXT__AnalogSerialOutput__, FUNCTIONBUTTON1TEXT );
             
-            FUNCTIONBUTTON2TEXT = new StringOutput( 21, this );
-            m_StringOutputList.Add( 21, FUNCTIONBUTTON2TEXT );
+            FUNCTIONBUTTON2TEXT = new StringOutput( FUNCTIONBUTTON2TEXT__AnalogSerialOutput__, this );
+            m_StringOutputList.Add( FUNCTIONBUTTON2TEXT__AnalogSerialOutput__, FUNCTIONBUTTON2TEXT );
             
-            FUNCTIONBUTTON3TEXT = new StringOutput( 22, this );
-            m_StringOutputList.Add( 22, FUNCTIONBUTTON3TEXT );
+            FUNCTIONBUTTON3TEXT = new StringOutput( FUNCTIONBUTTON3TEXT__AnalogSerialOutput__, this );
+            m_StringOutputList.Add( FUNCTIONBUTTON3TEXT__AnalogSerialOutput__, FUNCTIONBUTTON3TEXT );
             
-            FUNCTIONBUTTON4TEXT = new StringOutput( 23, this );
-            m_StringOutputList.Add( 23, FUNCTIONBUTTON4TEXT );
+            FUNCTIONBUTTON4TEXT = new StringOutput( FUNCTIONBUTTON4TEXT__AnalogSerialOutput__, this );
+            m_StringOutputList.Add( FUNCTIONBUTTON4TEXT__AnalogSerialOutput__, FUNCTIONBUTTON4TEXT );
             
-            FUNCTIONBUTTON5TEXT = new StringOutput( 24, this );
-            m_StringOutputList.Add( 24, FUNCTIONBUTTON5TEXT );
+            FUNCTIONBUTTON5TEXT = new StringOutput( FUNCTIONBUTTON5TEXT__AnalogSerialOutput__, this );
+            m_StringOutputList.Add( FUNCTIONBUTTON5TEXT__AnalogSerialOutput__, FUNCTIONBUTTON5TEXT );
             
-            FUNCTIONBUTTON6TEXT = new StringOutput( 25, this );
-            m_StringOutputList.Add( 25, FUNCTIONBUTTON6TEXT );
+            FUNCTIONBUTTON6TEXT = new StringOutput( FUNCTIONBUTTON6TEXT__AnalogSerialOutput__, this );
+            m_StringOutputList.Add( FUNCTIONBUTTON6TEXT__AnalogSerialOutput__, FUNCTIONBUTTON6TEXT );
             
-            FUNCTIONBUTTON7TEXT = new StringOutput( 26, this );
-            m_StringOutputList.Add( 26, FUNCTIONBUTTON7TEXT );
+            FUNCTIONBUTTON7TEXT = new StringOutput( FUNCTIONBUTTON7TEXT__AnalogSerialOutput__, this );
+            m_StringOutputList.Add( FUNCTIONBUTTON7TEXT__AnalogSerialOutput__, FUNCTIONBUTTON7TEXT );
             
-            FUNCTIONBUTTON8TEXT = new StringOutput( 27, this );
-            m_StringOutputList.Add( 27, FUNCTIONBUTTON8TEXT );
+            FUNCTIONBUTTON8TEXT = new StringOutput( FUNCTIONBUTTON8TEXT__AnalogSerialOutput__, this );
+            m_StringOutputList.Add( FUNCTIONBUTTON8TEXT__AnalogSerialOutput__, FUNCTIONBUTTON8TEXT );
             
             // USERATTRIBUTE_LABEL runs 31 to 40 and USERATTRIBUTE_DESCRIPTION 41 to 50. Element
             // [k] of each therefore sits exactly ten indices apart from the other.
             USERATTRIBUTE_LABEL = new InOutArray<StringOutput>( 10, this );
             for( uint i = 0; i < 10; i++ )
             {
-                USERATTRIBUTE_LABEL[i+1] = new StringOutput( 31U + i, this );
-                m_StringOutputList.Add( 31U + i, USERATTRIBUTE_LABEL[i+1] );
+                USERATTRIBUTE_LABEL[i+1] = new StringOutput( USERATTRIBUTE_LABEL__AnalogSerialOutput__ + i, this );
+                m_StringOutputList.Add( USERATTRIBUTE_LABEL__AnalogSerialOutput__ + i, USERATTRIBUTE_LABEL[i+1] );
             }
             
             USERATTRIBUTE_DESCRIPTION = new InOutArray<StringOutput>( 10, this );
             for( uint i = 0; i < 10; i++ )
             {
-                USERATTRIBUTE_DESCRIPTION[i+1] = new StringOutput( 41U + i, this );
-                m_StringOutputList.Add( 41U + i, USERATTRIBUTE_DESCRIPTION[i+1] );
+                USERATTRIBUTE_DESCRIPTION[i+1] = new StringOutput( USERATTRIBUTE_DESCRIPTION__AnalogSerialOutput__ + i, this );
+                m_StringOutputList.Add( USERATTRIBUTE_DESCRIPTION__AnalogSerialOutput__ + i, USERATTRIBUTE_DESCRIPTION[i+1] );
             }
             
             // AREA_NAME (8 elements) and LED_LABEL (5 elements) take their serial output indices
@@ -770,23 +764,23 @@ namespace CrestronModule_CRESTRONDEVICEDRIVERSSECURITYSYSTEMMODULE_V2_0
             // RX is a BufferInput sized 65534 rather than a StringInput. It is still registered in
             // m_StringInputList at index 1, between FILE at 0 and IPADDRESS at 2, so it shares the
             // serial input numbering.
-            RX = new BufferInput( 1, 65534, this );
-            m_StringInputList.Add( 1, RX );
+            RX = new BufferInput( RX__AnalogSerialInput__, 65534, this );
+            m_StringInputList.Add( RX__AnalogSerialInput__, RX );
             
             // Parameters have their own list. The two ushort parameters take 12 and 13 and the two
             // string parameters take 10 and 11, registered in creation order rather than index
             // order.
-            ADAPTERTYPE = new UShortParameter( 12, this );
-            m_ParameterList.Add( 12, ADAPTERTYPE );
+            ADAPTERTYPE = new UShortParameter( ADAPTERTYPE__Parameter__, this );
+            m_ParameterList.Add( ADAPTERTYPE__Parameter__, ADAPTERTYPE );
             
-            USEDEFAULTDIRECTORY = new UShortParameter( 13, this );
-            m_ParameterList.Add( 13, USEDEFAULTDIRECTORY );
+            USEDEFAULTDIRECTORY = new UShortParameter( USEDEFAULTDIRECTORY__Parameter__, this );
+            m_ParameterList.Add( USEDEFAULTDIRECTORY__Parameter__, USEDEFAULTDIRECTORY );
             
-            UNIQUEID = new StringParameter( 10, this );
-            m_ParameterList.Add( 10, UNIQUEID );
+            UNIQUEID = new StringParameter( UNIQUEID__Parameter__, this );
+            m_ParameterList.Add( UNIQUEID__Parameter__, UNIQUEID );
             
-            TRANSPORT = new StringParameter( 11, this );
-            m_ParameterList.Add( 11, TRANSPORT );
+            TRANSPORT = new StringParameter( TRANSPORT__Parameter__, this );
+            m_ParameterList.Add( TRANSPORT__Parameter__, TRANSPORT );
             
             
             // Handler attachment starts only here, after every field above has been assigned. Each
