@@ -65,11 +65,8 @@ private object ENABLERXOUT_OnPush_1(Object __EventInfo__)
         {
         SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
         SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
-        // Connection, logging and debug calls are reached through a cast to
-        // SimplDriver<ISecuritySystem>, while the keypad and attribute members are used on the
-        // component directly.
         __context__.SourceCodeLine = 228;
-        ( (SimplDriver<ISecuritySystem>) SIMPLSHARPCOMPONENT ) . SimplEnableRxOut ( ) ; 
+        SIMPLSHARPCOMPONENT . SimplEnableRxOut ( ) ; 
         
         }
         catch (Exception e) { ObjectCatchHandler(e); }
@@ -89,7 +86,7 @@ private object ENABLERXOUT_OnRelease_2(Object __EventInfo__)
         SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
         SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
         __context__.SourceCodeLine = 233;
-        ( (SimplDriver<ISecuritySystem>) SIMPLSHARPCOMPONENT ) . SimplDisableRxOut ( ) ; 
+        SIMPLSHARPCOMPONENT . SimplDisableRxOut ( ) ; 
         
         }
         catch (Exception e) { ObjectCatchHandler(e); }
@@ -110,7 +107,7 @@ private object RECONNECT_OnPush_3(Object __EventInfo__)
         SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
         SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
         __context__.SourceCodeLine = 239;
-        ( (SimplDriver<ISecuritySystem>) SIMPLSHARPCOMPONENT ) . SimplReconnect ( ) ; 
+        SIMPLSHARPCOMPONENT . SimplReconnect ( ) ; 
         
         }
         catch (Exception e) { ObjectCatchHandler(e); }
@@ -127,7 +124,7 @@ private object DISCONNECT_OnPush_4(Object __EventInfo__)
         SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
         SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
         __context__.SourceCodeLine = 244;
-        ( (SimplDriver<ISecuritySystem>) SIMPLSHARPCOMPONENT ) . SimplDisconnect ( ) ; 
+        SIMPLSHARPCOMPONENT . SimplDisconnect ( ) ; 
         
         }
         catch (Exception e) { ObjectCatchHandler(e); }
@@ -144,7 +141,7 @@ private object CONNECT_OnPush_5(Object __EventInfo__)
         SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
         SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
         __context__.SourceCodeLine = 249;
-        ( (SimplDriver<ISecuritySystem>) SIMPLSHARPCOMPONENT ) . SimplConnect ( ) ; 
+        SIMPLSHARPCOMPONENT . SimplConnect ( ) ; 
         
         }
         catch (Exception e) { ObjectCatchHandler(e); }
@@ -165,7 +162,7 @@ private object ENABLELOGGING_OnPush_6(Object __EventInfo__)
         SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
         SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
         __context__.SourceCodeLine = 255;
-        ( (SimplDriver<ISecuritySystem>) SIMPLSHARPCOMPONENT ) . SimplEnableLogging ( ) ; 
+        SIMPLSHARPCOMPONENT . SimplEnableLogging ( ) ; 
         
         }
         catch (Exception e) { ObjectCatchHandler(e); }
@@ -182,7 +179,7 @@ private object ENABLELOGGING_OnRelease_7(Object __EventInfo__)
         SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
         SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
         __context__.SourceCodeLine = 259;
-        ( (SimplDriver<ISecuritySystem>) SIMPLSHARPCOMPONENT ) . SimplDisableLogging ( ) ; 
+        SIMPLSHARPCOMPONENT . SimplDisableLogging ( ) ; 
         
         }
         catch (Exception e) { ObjectCatchHandler(e); }
@@ -202,7 +199,7 @@ private object ENABLETXDEBUG_OnPush_8(Object __EventInfo__)
         SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
         SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
         __context__.SourceCodeLine = 263;
-        ( (SimplDriver<ISecuritySystem>) SIMPLSHARPCOMPONENT ) . SimplEnableTxDebug ( ) ; 
+        SIMPLSHARPCOMPONENT . SimplEnableTxDebug ( ) ; 
         
         }
         catch (Exception e) { ObjectCatchHandler(e); }
@@ -219,7 +216,7 @@ private object ENABLETXDEBUG_OnRelease_9(Object __EventInfo__)
         SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
         SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
         __context__.SourceCodeLine = 267;
-        ( (SimplDriver<ISecuritySystem>) SIMPLSHARPCOMPONENT ) . SimplDisableTxDebug ( ) ; 
+        SIMPLSHARPCOMPONENT . SimplDisableTxDebug ( ) ; 
         
         }
         catch (Exception e) { ObjectCatchHandler(e); }
@@ -239,7 +236,7 @@ private object ENABLERXDEBUG_OnPush_10(Object __EventInfo__)
         SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
         SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
         __context__.SourceCodeLine = 271;
-        ( (SimplDriver<ISecuritySystem>) SIMPLSHARPCOMPONENT ) . SimplEnableRxDebug ( ) ; 
+        SIMPLSHARPCOMPONENT . SimplEnableRxDebug ( ) ; 
         
         }
         catch (Exception e) { ObjectCatchHandler(e); }
@@ -256,7 +253,7 @@ private object ENABLERXDEBUG_OnRelease_11(Object __EventInfo__)
         SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
         SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
         __context__.SourceCodeLine = 275;
-        ( (SimplDriver<ISecuritySystem>) SIMPLSHARPCOMPONENT ) . SimplDisableRxDebug ( ) ; 
+        SIMPLSHARPCOMPONENT . SimplDisableRxDebug ( ) ; 
         
         }
         catch (Exception e) { ObjectCatchHandler(e); }
@@ -277,7 +274,7 @@ private object ENABLERXOUT_OnPush_12(Object __EventInfo__)
         SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
         SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
         __context__.SourceCodeLine = 279;
-        ( (SimplDriver<ISecuritySystem>) SIMPLSHARPCOMPONENT ) . SimplEnableRxOut ( ) ; 
+        SIMPLSHARPCOMPONENT . SimplEnableRxOut ( ) ; 
         
         }
         catch (Exception e) { ObjectCatchHandler(e); }
@@ -294,7 +291,7 @@ private object ENABLERXOUT_OnRelease_13(Object __EventInfo__)
         SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
         SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
         __context__.SourceCodeLine = 283;
-        ( (SimplDriver<ISecuritySystem>) SIMPLSHARPCOMPONENT ) . SimplDisableRxOut ( ) ; 
+        SIMPLSHARPCOMPONENT . SimplDisableRxOut ( ) ; 
         
         }
         catch (Exception e) { ObjectCatchHandler(e); }
@@ -494,21 +491,21 @@ private object USERATTRIBUTE_SENDITIN_OnPush_23(Object __EventInfo__)
         // nothing.
         if ((int)__FN_SWITCH_1__ == (int)1) {
             __context__.SourceCodeLine = 348;
-            ( (SimplDriver<ISecuritySystem>) SIMPLSHARPCOMPONENT ) . SimplSetStringUserAttribute ( (ushort)( __FN_JOINNUM ), ( USERATTRIBUTE_STRINGVALUE[ __FN_I ]  .ToString() )) ; 
+            SIMPLSHARPCOMPONENT . SimplSetStringUserAttribute ( (ushort)( __FN_JOINNUM ), ( USERATTRIBUTE_STRINGVALUE[ __FN_I ]  .ToString() )) ; 
             }
         else if ((int)__FN_SWITCH_1__ == (int)2) {
             __context__.SourceCodeLine = 352;
-            ( (SimplDriver<ISecuritySystem>) SIMPLSHARPCOMPONENT ) . SimplSetAnalogUserAttribute ( (ushort)( __FN_JOINNUM ), (ushort)( USERATTRIBUTE_ANALOGVALUE[ __FN_I ] .UshortValue ) ) ; 
+            SIMPLSHARPCOMPONENT . SimplSetAnalogUserAttribute ( (ushort)( __FN_JOINNUM ), (ushort)( USERATTRIBUTE_ANALOGVALUE[ __FN_I ] .UshortValue ) ) ; 
             }
         else if ((int)__FN_SWITCH_1__ == (int)3) {
             // The digital input's Value is narrowed to ushort and passed as the attribute's new
             // state.
             __context__.SourceCodeLine = 356;
-            ( (SimplDriver<ISecuritySystem>) SIMPLSHARPCOMPONENT ) . SimplSetDigitalUserAttribute ( (ushort)( __FN_JOINNUM ), (ushort)( USERATTRIBUTE_DIGITALVALUE[ __FN_I ] .Value ) ) ; 
+            SIMPLSHARPCOMPONENT . SimplSetDigitalUserAttribute ( (ushort)( __FN_JOINNUM ), (ushort)( USERATTRIBUTE_DIGITALVALUE[ __FN_I ] .Value ) ) ; 
             }
         else if ((int)__FN_SWITCH_1__ == (int)4) {
             __context__.SourceCodeLine = 360;
-            ( (SimplDriver<ISecuritySystem>) SIMPLSHARPCOMPONENT ) . SimplSetAnalogUserAttribute ( (ushort)( __FN_JOINNUM ), (ushort)( USERATTRIBUTE_ANALOGVALUE[ __FN_I ] .UshortValue ) ) ; 
+            SIMPLSHARPCOMPONENT . SimplSetAnalogUserAttribute ( (ushort)( __FN_JOINNUM ), (ushort)( USERATTRIBUTE_ANALOGVALUE[ __FN_I ] .UshortValue ) ) ; 
             }
         
         }

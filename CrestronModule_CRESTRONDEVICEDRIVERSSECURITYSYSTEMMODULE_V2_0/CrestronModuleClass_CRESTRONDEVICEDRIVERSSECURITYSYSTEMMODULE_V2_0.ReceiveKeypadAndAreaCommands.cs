@@ -65,7 +65,7 @@ namespace CrestronModule_CRESTRONDEVICEDRIVERSSECURITYSYSTEMMODULE_V2_0
                     __context__.SourceCodeLine = 453;
                     // An exception from the driver is reported here, so the gather is still rearmed
                     // below and later data on RX reaches the driver.
-                    try { ((Crestron.RAD.Common.BasicDriver.SimplDriver<Crestron.RAD.Common.Interfaces.ISecuritySystem>)SIMPLSHARPCOMPONENT ).  ReceiveData (  __received .ToString() ) ; }
+                    try { SIMPLSHARPCOMPONENT .  ReceiveData (  __received .ToString() ) ; }
                     catch( System.Exception __splus_exception__ )
                     { ObjectCatchHandler( __splus_exception__ ); }
                     } 

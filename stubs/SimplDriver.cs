@@ -1,6 +1,6 @@
 /*
- * Stand-in for the driver framework's base driver: the part of a driver that the security-system
- * module reaches through its SimplDriver<ISecuritySystem> cast. It keeps the logging and debug
+ * Stand-in for the driver framework's base driver: the part of the security-system driver that
+ * every driver shares (logging, receive, connection, user settings). It keeps the logging and debug
  * switches, takes the text the panel sends and cuts it into lines, and leaves what a line, a
  * connection change or a user setting means to the driver built on it.
  */
