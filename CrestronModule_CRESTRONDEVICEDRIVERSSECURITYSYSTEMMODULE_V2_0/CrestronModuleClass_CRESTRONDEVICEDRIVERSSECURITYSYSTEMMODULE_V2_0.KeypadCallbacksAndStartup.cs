@@ -292,75 +292,75 @@ public void AREAALARMSTATEUPDATED(ushort AREAINDEX)
 /// <summary>
 /// Binds each driver hook to a handler method. Plain assignment replaces whatever delegate the hook
 /// held before, so each hook calls one handler, and running this again rebinds rather than adds.
-/// The casts convert method groups to the driver's delegate types, so a handler whose signature
+/// Each method group converts to its hook's delegate type, so a handler whose signature
 /// stops matching fails at build time. Most hooks are on SIMPLSHARPCOMPONENT; only the manifest
 /// update hook is on SYSTEMMODULE.
 /// </summary>
 private void REGISTERDELEGATES (  Crestron.Logos.SplusObjects.SplusExecutionContext __context__ )
     {
         __context__.SourceCodeLine = 1084;
-        SIMPLSHARPCOMPONENT . BasicInformationUpdated  = (RADCommon.Devices.SecuritySystem.BasicInformationDelegate) BASICINFORMATIONCALLBACK; 
+        SIMPLSHARPCOMPONENT . BasicInformationUpdated  = BASICINFORMATIONCALLBACK; 
         __context__.SourceCodeLine = 1085;
-        SIMPLSHARPCOMPONENT . TxUpdated  = (RADCommon.Devices.SecuritySystem.TxUpdatedDelegate) TXCALLBACK; 
+        SIMPLSHARPCOMPONENT . TxUpdated  = TXCALLBACK; 
         __context__.SourceCodeLine = 1086;
-        SIMPLSHARPCOMPONENT . PacketTxUpdated  = (RADCommon.Devices.SecuritySystem.PacketTxUpdatedDelegate) PACKETTXCALLBACK; 
+        SIMPLSHARPCOMPONENT . PacketTxUpdated  = PACKETTXCALLBACK; 
         __context__.SourceCodeLine = 1087;
-        SIMPLSHARPCOMPONENT . RxOutDel  = (RADCommon.Devices.SecuritySystem.RxOutDelegate) RXOUTUPDATECALLBACK; 
-        SIMPLSHARPCOMPONENT . LogOut  = (Crestron.RAD.Common.BasicDriver.LogOutDelegate) LOGOUTCALLBACK; 
+        SIMPLSHARPCOMPONENT . RxOutDel  = RXOUTUPDATECALLBACK; 
+        SIMPLSHARPCOMPONENT . LogOut  = LOGOUTCALLBACK; 
         __context__.SourceCodeLine = 1088;
-        SIMPLSHARPCOMPONENT . AreaListChanged  = (RADCommon.Devices.SecuritySystem.AreaListUpdated) AREALISTCHANGEDEVENT; 
+        SIMPLSHARPCOMPONENT . AreaListChanged  = AREALISTCHANGEDEVENT; 
         __context__.SourceCodeLine = 1089;
-        SIMPLSHARPCOMPONENT . AreaStateChanged  = (RADCommon.Devices.SecuritySystem.AreaActiveStateUpdated) AREASTATELISTCHANGEDCALLBACK; 
+        SIMPLSHARPCOMPONENT . AreaStateChanged  = AREASTATELISTCHANGEDCALLBACK; 
         __context__.SourceCodeLine = 1090;
-        SIMPLSHARPCOMPONENT . AreaAlarmStateChanged  = (RADCommon.Devices.SecuritySystem.AreaActiveAlarmsUpdated) AREAALARMSTATECHANGEDCALLBACK; 
+        SIMPLSHARPCOMPONENT . AreaAlarmStateChanged  = AREAALARMSTATECHANGEDCALLBACK; 
         __context__.SourceCodeLine = 1091;
-        SIMPLSHARPCOMPONENT . BasicConnectionSupportsUpdated  = (RADCommon.Devices.SecuritySystem.BasicConnectionSupportsDelegate) BASICCONNECTIONSUPPORTSCALLBACK; 
+        SIMPLSHARPCOMPONENT . BasicConnectionSupportsUpdated  = BASICCONNECTIONSUPPORTSCALLBACK; 
         __context__.SourceCodeLine = 1092;
-        SIMPLSHARPCOMPONENT . DriverLoadedCallback  = (RADCommon.Devices.SecuritySystem.DriverLoadedDelegate) DRIVERLOADEDCB; 
+        SIMPLSHARPCOMPONENT . DriverLoadedCallback  = DRIVERLOADEDCB; 
         __context__.SourceCodeLine = 1093;
-        SIMPLSHARPCOMPONENT . DriverAuthenticationSupportsCallback  = (Crestron.RAD.Common.BasicDriver.DriverAuthenticationSupportsDelegate) DRIVERAUTHSUPPORTSCALLBACK; 
+        SIMPLSHARPCOMPONENT . DriverAuthenticationSupportsCallback  = DRIVERAUTHSUPPORTSCALLBACK; 
         __context__.SourceCodeLine = 1094;
-        SIMPLSHARPCOMPONENT . DriverAuthenticationUpdateCallback  = (Crestron.RAD.Common.BasicDriver.DriverAuthenticationUpdateDelegate) DRIVERAUTHUPDATECALLBACK; 
+        SIMPLSHARPCOMPONENT . DriverAuthenticationUpdateCallback  = DRIVERAUTHUPDATECALLBACK; 
         __context__.SourceCodeLine = 1095;
-        SIMPLSHARPCOMPONENT . ConnectionStatusChanged  = (RADCommon.Devices.SecuritySystem.ConnectionStatusUpdated) CONNECTIONSTATUSUPDATEDCALLBACK; 
+        SIMPLSHARPCOMPONENT . ConnectionStatusChanged  = CONNECTIONSTATUSUPDATEDCALLBACK; 
         __context__.SourceCodeLine = 1096;
-        SIMPLSHARPCOMPONENT . SystemStateChanged  = (RADCommon.Devices.SecuritySystem.SystemStateUpdated) SYSTEMSTATUSUPDATEDCALLBACK; 
+        SIMPLSHARPCOMPONENT . SystemStateChanged  = SYSTEMSTATUSUPDATEDCALLBACK; 
         __context__.SourceCodeLine = 1097;
-        SIMPLSHARPCOMPONENT . SystemAlarmsChanged  = (RADCommon.Devices.SecuritySystem.SystemAlarmsUpdated) SYSTEMALARMSUPDATEDCALLBACK; 
+        SIMPLSHARPCOMPONENT . SystemAlarmsChanged  = SYSTEMALARMSUPDATEDCALLBACK; 
         __context__.SourceCodeLine = 1098;
-        SYSTEMMODULE . ManifestUpdated  = (Crestron.RAD.SystemManager.SMWrapper.ManifestUpdate) MANIFESTUPDATEDCALLBACK; 
+        SYSTEMMODULE . ManifestUpdated  = MANIFESTUPDATEDCALLBACK; 
         __context__.SourceCodeLine = 1101;
-        SIMPLSHARPCOMPONENT . NavigationSupportsUpdated  = (RADCommon.Devices.SecuritySystem.NavigationSupportsDelegate) NAVIGATIONSUPPORTSCALLBACK; 
+        SIMPLSHARPCOMPONENT . NavigationSupportsUpdated  = NAVIGATIONSUPPORTSCALLBACK; 
         __context__.SourceCodeLine = 1103;
-        SIMPLSHARPCOMPONENT . KeypadSupportsUpdated  = (RADCommon.Devices.SecuritySystem.KeypadSupportsDelegate) KEYPADSUPPORTSCALLBACK; 
+        SIMPLSHARPCOMPONENT . KeypadSupportsUpdated  = KEYPADSUPPORTSCALLBACK; 
         __context__.SourceCodeLine = 1105;
-        SIMPLSHARPCOMPONENT . AreaCommandSupportsUpdated  = (RADCommon.Devices.SecuritySystem.AreaCommandSupportsDelegate) AREACOMMANDSUPPORTSCALLBACK; 
+        SIMPLSHARPCOMPONENT . AreaCommandSupportsUpdated  = AREACOMMANDSUPPORTSCALLBACK; 
         __context__.SourceCodeLine = 1107;
-        SIMPLSHARPCOMPONENT . VirtualKeypadStatusTextChanged  = (RADCommon.Devices.SecuritySystem.KeypadStatusTextUpdated) VIRTUALKEYPADSTATUSTEXTUPDATEDCALLBACK; 
+        SIMPLSHARPCOMPONENT . VirtualKeypadStatusTextChanged  = VIRTUALKEYPADSTATUSTEXTUPDATEDCALLBACK; 
         __context__.SourceCodeLine = 1109;
-        SIMPLSHARPCOMPONENT . KeypadLedStatusChanged  = (RADCommon.Devices.SecuritySystem.KeypadLedStatusUpdated) KEYPADLEDSTATUSUPDATEDCALLBACK; 
+        SIMPLSHARPCOMPONENT . KeypadLedStatusChanged  = KEYPADLEDSTATUSUPDATEDCALLBACK; 
         __context__.SourceCodeLine = 1110;
-        SIMPLSHARPCOMPONENT . KeypadLedSupportChanged  = (RADCommon.Devices.SecuritySystem.KeypadLedSupportsUpdated) KEYPADLEDSUPPORTSUPDATEDCALLBACK; 
+        SIMPLSHARPCOMPONENT . KeypadLedSupportChanged  = KEYPADLEDSUPPORTSUPDATEDCALLBACK; 
         __context__.SourceCodeLine = 1111;
-        SIMPLSHARPCOMPONENT . KeypadLedLabelChanged  = (RADCommon.Devices.SecuritySystem.KeypadLedLabelUpdated) KEYLEDLABELUPDATEDCALLBACK; 
+        SIMPLSHARPCOMPONENT . KeypadLedLabelChanged  = KEYLEDLABELUPDATEDCALLBACK; 
         __context__.SourceCodeLine = 1113;
         // Both KeypadSupportsUpdated and KeypadSupportsChanged2 are bound, each to its own
         // handler. The same holds for AreaCommandSupportsUpdated and AreaCommandSupportsChanged2
         // below, so either hook can update outputs.
-        SIMPLSHARPCOMPONENT . KeypadSupportsChanged2  = (RADCommon.Devices.SecuritySystem.KeypadSupportsDelegate2) KEYPADSUPPORTSDELEGATE2; 
+        SIMPLSHARPCOMPONENT . KeypadSupportsChanged2  = KEYPADSUPPORTSDELEGATE2; 
         __context__.SourceCodeLine = 1114;
-        SIMPLSHARPCOMPONENT . KeypadStatusChanged2  = (RADCommon.Devices.SecuritySystem.KeypadStatusDelegate2) KEYPADSTATUSDELEGATE2; 
+        SIMPLSHARPCOMPONENT . KeypadStatusChanged2  = KEYPADSTATUSDELEGATE2; 
         __context__.SourceCodeLine = 1115;
-        SIMPLSHARPCOMPONENT . FunctionButtonSupportsChanged2  = (RADCommon.Devices.SecuritySystem.FunctionButtonSupportsDelegate2) FUNCTIONBUTTONSUPPORTSDELEGATE2; 
+        SIMPLSHARPCOMPONENT . FunctionButtonSupportsChanged2  = FUNCTIONBUTTONSUPPORTSDELEGATE2; 
         __context__.SourceCodeLine = 1116;
-        SIMPLSHARPCOMPONENT . FunctionButtonTextChanged2  = (RADCommon.Devices.SecuritySystem.FunctionButtonTextDelegate2) FUNCTIONBUTTONTEXTDELEGATE2; 
+        SIMPLSHARPCOMPONENT . FunctionButtonTextChanged2  = FUNCTIONBUTTONTEXTDELEGATE2; 
         __context__.SourceCodeLine = 1117;
-        SIMPLSHARPCOMPONENT . AreaCommandSupportsChanged2  = (RADCommon.Devices.SecuritySystem.AreaCommandSupportsDelegate2) AREACOMMANDSUPPORTSDELEGATE2; 
+        SIMPLSHARPCOMPONENT . AreaCommandSupportsChanged2  = AREACOMMANDSUPPORTSDELEGATE2; 
         __context__.SourceCodeLine = 1118;
         // AreaAlarmStateChanged2 goes to AREAALARMSTATEUPDATED, which is separate from
         // AreaAlarmStateChanged, bound above to AREAALARMSTATECHANGEDCALLBACK. Both hooks stay
         // active.
-        SIMPLSHARPCOMPONENT . AreaAlarmStateChanged2  = (RADCommon.Devices.SecuritySystem.AreaAlarmStateUpdated2) AREAALARMSTATEUPDATED; 
+        SIMPLSHARPCOMPONENT . AreaAlarmStateChanged2  = AREAALARMSTATEUPDATED; 
         
     }
     
