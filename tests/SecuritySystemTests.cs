@@ -1,5 +1,5 @@
 /*
- * Jobs 1 to 15: the security-system module started as the example host starts it, driving the
+ * The security-system module started as the example host starts it, driving the
  * driver stand-in loaded from the example driver file (2 areas, 2 LEDs, 3 function buttons, 12
  * user settings; it supports Dash but not Period).
  */

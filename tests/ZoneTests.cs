@@ -1,5 +1,5 @@
 /*
- * Jobs 16 to 19: zone modules joined to the security-system module, both started as the example
+ * Zone modules joined to the security-system module, both started as the example
  * host starts them. The example driver file has three zones and supports every zone state and poll.
  */
 using System.Collections.Generic;
