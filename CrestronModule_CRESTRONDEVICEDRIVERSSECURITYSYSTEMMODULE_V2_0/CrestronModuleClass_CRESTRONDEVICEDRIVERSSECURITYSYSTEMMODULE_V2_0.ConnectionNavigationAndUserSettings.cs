@@ -549,12 +549,8 @@ private object USERATTRIBUTENEXTPAGE_OnPush_24(Object __EventInfo__)
             // slot outputs are rewritten.
             Functions.Delay (  (int) ( 10 ) ) ; 
             __context__.SourceCodeLine = 381;
-            ushort __FN_FORSTART_VAL__1 = (ushort) ( 1 ) ;
-            ushort __FN_FOREND_VAL__1 = (ushort)10;
-            int __FN_FORSTEP_VAL__1 = (int)1;
-            // Visits slots 1 to 10 in order. The step is fixed at +1, so the condition reduces to
-            // 1 <= N <= 10, and the ushort counter ends at 11.
-            for ( __FN_N = (ushort) __FN_FORSTART_VAL__1; (__FN_FORSTEP_VAL__1 > 0)  ? ( (__FN_N  >= __FN_FORSTART_VAL__1) && (__FN_N  <= __FN_FOREND_VAL__1) ) : ( (__FN_N  <= __FN_FORSTART_VAL__1) && (__FN_N  >= __FN_FOREND_VAL__1) ) ; __FN_N  += (ushort)__FN_FORSTEP_VAL__1) 
+            // Visits slots 1 to 10 in order.
+            for ( __FN_N = 1; __FN_N <= 10; __FN_N++ )
                 { 
                 __context__.SourceCodeLine = 383;
                 // For page 1, slots 1 to 10 give attribute numbers 11 to 20, which are read from
@@ -635,10 +631,7 @@ private object USERATTRIBUTEPREVPAGE_OnPush_25(Object __EventInfo__)
             __context__.SourceCodeLine = 415;
             Functions.Delay (  (int) ( 10 ) ) ; 
             __context__.SourceCodeLine = 417;
-            ushort __FN_FORSTART_VAL__1 = (ushort) ( 1 ) ;
-            ushort __FN_FOREND_VAL__1 = (ushort)10;
-            int __FN_FORSTEP_VAL__1 = (int)1;
-            for ( __FN_N = (ushort) __FN_FORSTART_VAL__1; (__FN_FORSTEP_VAL__1 > 0)  ? ( (__FN_N  >= __FN_FORSTART_VAL__1) && (__FN_N  <= __FN_FOREND_VAL__1) ) : ( (__FN_N  <= __FN_FORSTART_VAL__1) && (__FN_N  >= __FN_FOREND_VAL__1) ) ; __FN_N  += (ushort)__FN_FORSTEP_VAL__1) 
+            for ( __FN_N = 1; __FN_N <= 10; __FN_N++ )
                 { 
                 __context__.SourceCodeLine = 419;
                 // Same mapping as the forward handler: page 0 gives attribute numbers 1 to 10,

@@ -157,13 +157,10 @@ namespace CrestronModule_CRESTRONDEVICEDRIVERSSECURITYSYSTEMMODULE_V2_0
             __context__.SourceCodeLine = 731;
             nCount = (ushort) ( 0 ) ; 
             __context__.SourceCodeLine = 733;
-            ushort __FN_FORSTART_VAL__1 = (ushort) ( 1 ) ;
-            ushort __FN_FOREND_VAL__1 = (ushort)10; 
-            int __FN_FORSTEP_VAL__1 = (int)1; 
             // The output arrays are 1-based and the component arrays are 0-based. Output slot
             // iCounter therefore reads element iCounter - 1: slot 1 gets element 0, and slot 10
             // gets element 9.
-            for ( iCounter  = __FN_FORSTART_VAL__1; (__FN_FORSTEP_VAL__1 > 0)  ? ( (iCounter >= __FN_FORSTART_VAL__1) && (iCounter <= __FN_FOREND_VAL__1) ) : ( (iCounter <= __FN_FORSTART_VAL__1) && (iCounter >= __FN_FOREND_VAL__1) ) ; iCounter  += (ushort)__FN_FORSTEP_VAL__1) 
+            for ( iCounter = 1; iCounter <= 10; iCounter++ )
                 { 
                 __context__.SourceCodeLine = 735;
                 USERATTRIBUTE_ISAVAILABLE [ iCounter]  .Value = (ushort) ( SIMPLSHARPCOMPONENT.UserAttributeIsAvailable[ (iCounter - 1) ] ) ; 
@@ -193,12 +190,9 @@ namespace CrestronModule_CRESTRONDEVICEDRIVERSSECURITYSYSTEMMODULE_V2_0
                 }
             
             __context__.SourceCodeLine = 749;
-            ushort __FN_FORSTART_VAL__2 = (ushort) ( 1 ) ;
-            ushort __FN_FOREND_VAL__2 = (ushort)50; 
-            int __FN_FORSTEP_VAL__2 = (int)1; 
             // This second pass counts available attributes across elements 0 to 49 of
             // UserAttributeIsAvailable, giving the total used for the page count.
-            for ( iCounter  = __FN_FORSTART_VAL__2; (__FN_FORSTEP_VAL__2 > 0)  ? ( (iCounter >= __FN_FORSTART_VAL__2) && (iCounter <= __FN_FOREND_VAL__2) ) : ( (iCounter <= __FN_FORSTART_VAL__2) && (iCounter >= __FN_FOREND_VAL__2) ) ; iCounter  += (ushort)__FN_FORSTEP_VAL__2) 
+            for ( iCounter = 1; iCounter <= 50; iCounter++ )
                 { 
                 __context__.SourceCodeLine = 751;
                 if ( Functions.TestForTrue ( Functions.BoolToInt ( SIMPLSHARPCOMPONENT.UserAttributeIsAvailable[ (iCounter - 1) ] == 1 ) ) )
@@ -349,12 +343,9 @@ public void AREALISTCHANGEDEVENT()
         // all use the same value.
         NUMBEROFAREAS  .Value = (ushort) ( SIMPLSHARPCOMPONENT.SimplGetAreaCount() ) ; 
         __context__.SourceCodeLine = 803;
-        ushort __FN_FORSTART_VAL__1 = (ushort) ( 1 ) ;
-        ushort __FN_FOREND_VAL__1 = (ushort)( NUMBEROFAREAS .Value); 
-        int __FN_FORSTEP_VAL__1 = (int)1; 
         // With a count of 0 the start value 1 is already past the end value 0, so no names are
         // written and old names in higher slots stay as they were.
-        for ( iCounter  = __FN_FORSTART_VAL__1; (__FN_FORSTEP_VAL__1 > 0)  ? ( (iCounter >= __FN_FORSTART_VAL__1) && (iCounter <= __FN_FOREND_VAL__1) ) : ( (iCounter <= __FN_FORSTART_VAL__1) && (iCounter >= __FN_FOREND_VAL__1) ) ; iCounter  += (ushort)__FN_FORSTEP_VAL__1) 
+        for ( iCounter = 1; iCounter <= NUMBEROFAREAS .Value; iCounter++ )
             { 
             __context__.SourceCodeLine = 805;
             // The name is fetched with the same 1-based index used for the output slot. It is
@@ -414,12 +405,9 @@ public void AREAALARMSTATECHANGEDCALLBACK(ushort AREAINDEX)
             else 
                 { 
                 __context__.SourceCodeLine = 831;
-                ushort __FN_FORSTART_VAL__1 = (ushort) ( 1 ) ;
-                ushort __FN_FOREND_VAL__1 = (ushort)( NUMBEROFAREAS  .Value); 
-                int __FN_FORSTEP_VAL__1 = (int)1; 
                 // Otherwise, scan every area from 1 to NUMBEROFAREAS. The first one found in alarm
                 // sets the flag.
-                for ( iCounter  = __FN_FORSTART_VAL__1; (__FN_FORSTEP_VAL__1 > 0)  ? ( (iCounter >= __FN_FORSTART_VAL__1) && (iCounter <= __FN_FOREND_VAL__1) ) : ( (iCounter <= __FN_FORSTART_VAL__1) && (iCounter >= __FN_FOREND_VAL__1) ) ; iCounter  += (ushort)__FN_FORSTEP_VAL__1) 
+                for ( iCounter = 1; iCounter <= NUMBEROFAREAS  .Value; iCounter++ )
                     { 
                     __context__.SourceCodeLine = 833;
                     if ( Functions.TestForTrue ( AREA_IN_ALARM [ iCounter ]  .Value) )
@@ -487,12 +475,9 @@ public void AREASTATELISTCHANGEDCALLBACK(ushort AREAINDEX)
             __context__.SourceCodeLine = 860;
             nDisarmed = (ushort) ( 1 ) ; 
             __context__.SourceCodeLine = 862;
-            ushort __FN_FORSTART_VAL__1 = (ushort) ( 1 ) ;
-            ushort __FN_FOREND_VAL__1 = (ushort)( NUMBEROFAREAS  .Value); 
-            int __FN_FORSTEP_VAL__1 = (int)1; 
             // Loops over areas 1 to NUMBEROFAREAS, reading the outputs, including the slot just
             // written above.
-            for ( iCounter  = __FN_FORSTART_VAL__1; (__FN_FORSTEP_VAL__1 > 0)  ? ( (iCounter >= __FN_FORSTART_VAL__1) && (iCounter <= __FN_FOREND_VAL__1) ) : ( (iCounter <= __FN_FORSTART_VAL__1) && (iCounter >= __FN_FOREND_VAL__1) ) ; iCounter  += (ushort)__FN_FORSTEP_VAL__1) 
+            for ( iCounter = 1; iCounter <= NUMBEROFAREAS  .Value; iCounter++ )
                 { 
                 __context__.SourceCodeLine = 864;
                 // Example with 3 areas whose stay values are 1, 1 and 0: 1&1 = 1, then 1&0 = 0, so
