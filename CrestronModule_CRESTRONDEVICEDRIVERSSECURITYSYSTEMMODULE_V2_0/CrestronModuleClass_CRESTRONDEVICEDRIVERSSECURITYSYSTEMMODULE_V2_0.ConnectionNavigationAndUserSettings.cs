@@ -472,40 +472,40 @@ private object USERATTRIBUTE_SENDITIN_OnPush_23(Object __EventInfo__)
         {
         SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
         SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
-        ushort __FN_I = (ushort) 0;
+        ushort __FN_SLOT = (ushort) 0;
         ushort __FN_JOINNUM = (ushort) 0;
         __context__.SourceCodeLine = 339;
         // Gives the position of the slot whose input changed, so one handler serves all ten slots.
-        __FN_I = (ushort) ( Functions.GetLastModifiedArrayIndex( __SignalEventArg__ ) ) ; 
+        __FN_SLOT = (ushort) ( Functions.GetLastModifiedArrayIndex( __SignalEventArg__ ) ) ; 
         __context__.SourceCodeLine = 342;
         // Turns page and slot into the driver's attribute number. For example, page 2, slot 3
         // gives 2*10+3 = 23. Page 0, slot 1 gives 1. This number is passed as is, while the page
         // handlers read the driver tables at this number minus one.
-        __FN_JOINNUM = (ushort) ( (USERATTRIBUTESCURRENTPAGENUM  .Value * 10) + __FN_I ) ; 
+        __FN_JOINNUM = (ushort) ( (USERATTRIBUTESCURRENTPAGENUM  .Value * 10) + __FN_SLOT ) ; 
         __context__.SourceCodeLine = 344;
         // The data type comes from the slot's DATATYPE output, so the value is only routed
         // correctly after a page handler has filled that slot for the current page.
-        int __FN_SWITCH_1__ = ((int)USERATTRIBUTE_DATATYPE[ __FN_I ] .Value);
+        int __FN_DATATYPE = ((int)USERATTRIBUTE_DATATYPE[ __FN_SLOT ] .Value);
         // Type 1 sends the slot's text value. Types 2 and 4 both send the analog value, and type 3
         // sends the digital value. Any other type, including 0 for a slot never filled, sends
         // nothing.
-        if ((int)__FN_SWITCH_1__ == (int)1) {
+        if ((int)__FN_DATATYPE == (int)1) {
             __context__.SourceCodeLine = 348;
-            SIMPLSHARPCOMPONENT . SimplSetStringUserAttribute ( (ushort)( __FN_JOINNUM ), ( USERATTRIBUTE_STRINGVALUE[ __FN_I ]  .ToString() )) ; 
+            SIMPLSHARPCOMPONENT . SimplSetStringUserAttribute ( (ushort)( __FN_JOINNUM ), ( USERATTRIBUTE_STRINGVALUE[ __FN_SLOT ]  .ToString() )) ; 
             }
-        else if ((int)__FN_SWITCH_1__ == (int)2) {
+        else if ((int)__FN_DATATYPE == (int)2) {
             __context__.SourceCodeLine = 352;
-            SIMPLSHARPCOMPONENT . SimplSetAnalogUserAttribute ( (ushort)( __FN_JOINNUM ), (ushort)( USERATTRIBUTE_ANALOGVALUE[ __FN_I ] .UshortValue ) ) ; 
+            SIMPLSHARPCOMPONENT . SimplSetAnalogUserAttribute ( (ushort)( __FN_JOINNUM ), (ushort)( USERATTRIBUTE_ANALOGVALUE[ __FN_SLOT ] .UshortValue ) ) ; 
             }
-        else if ((int)__FN_SWITCH_1__ == (int)3) {
+        else if ((int)__FN_DATATYPE == (int)3) {
             // The digital input's Value is narrowed to ushort and passed as the attribute's new
             // state.
             __context__.SourceCodeLine = 356;
-            SIMPLSHARPCOMPONENT . SimplSetDigitalUserAttribute ( (ushort)( __FN_JOINNUM ), (ushort)( USERATTRIBUTE_DIGITALVALUE[ __FN_I ] .Value ) ) ; 
+            SIMPLSHARPCOMPONENT . SimplSetDigitalUserAttribute ( (ushort)( __FN_JOINNUM ), (ushort)( USERATTRIBUTE_DIGITALVALUE[ __FN_SLOT ] .Value ) ) ; 
             }
-        else if ((int)__FN_SWITCH_1__ == (int)4) {
+        else if ((int)__FN_DATATYPE == (int)4) {
             __context__.SourceCodeLine = 360;
-            SIMPLSHARPCOMPONENT . SimplSetAnalogUserAttribute ( (ushort)( __FN_JOINNUM ), (ushort)( USERATTRIBUTE_ANALOGVALUE[ __FN_I ] .UshortValue ) ) ; 
+            SIMPLSHARPCOMPONENT . SimplSetAnalogUserAttribute ( (ushort)( __FN_JOINNUM ), (ushort)( USERATTRIBUTE_ANALOGVALUE[ __FN_SLOT ] .UshortValue ) ) ; 
             }
         
         }
@@ -526,7 +526,7 @@ private object USERATTRIBUTENEXTPAGE_OnPush_24(Object __EventInfo__)
         {
         SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
         SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
-        ushort __FN_N = (ushort) 0;
+        ushort __FN_SLOT = (ushort) 0;
         ushort __FN_JOINNUM = (ushort) 0;
         ushort __FN_COUNT = (ushort) 0;
         __context__.SourceCodeLine = 372;
@@ -550,35 +550,35 @@ private object USERATTRIBUTENEXTPAGE_OnPush_24(Object __EventInfo__)
             Functions.Delay (  (int) ( 10 ) ) ; 
             __context__.SourceCodeLine = 381;
             // Visits slots 1 to 10 in order.
-            for ( __FN_N = 1; __FN_N <= 10; __FN_N++ )
+            for ( __FN_SLOT = 1; __FN_SLOT <= 10; __FN_SLOT++ )
                 { 
                 __context__.SourceCodeLine = 383;
                 // For page 1, slots 1 to 10 give attribute numbers 11 to 20, which are read from
                 // driver table positions 10 to 19.
-                __FN_JOINNUM = (ushort) ( (USERATTRIBUTESCURRENTPAGENUM  .Value * 10) + __FN_N ) ; 
+                __FN_JOINNUM = (ushort) ( (USERATTRIBUTESCURRENTPAGENUM  .Value * 10) + __FN_SLOT ) ; 
                 __context__.SourceCodeLine = 384;
                 // Every slot is overwritten even if its attribute is not available, so no label or
                 // type from the previous page is left behind.
-                USERATTRIBUTE_ISAVAILABLE [ __FN_N]  .Value = (ushort) ( SIMPLSHARPCOMPONENT.UserAttributeIsAvailable[ ( __FN_JOINNUM - 1 ) ] ) ; 
+                USERATTRIBUTE_ISAVAILABLE [ __FN_SLOT]  .Value = (ushort) ( SIMPLSHARPCOMPONENT.UserAttributeIsAvailable[ ( __FN_JOINNUM - 1 ) ] ) ; 
                 __context__.SourceCodeLine = 385;
                 // Label and description are string outputs updated through UpdateValue, while the
                 // other fields are plain analog or digital values.
-                USERATTRIBUTE_LABEL [ __FN_N] . UpdateValue ( SIMPLSHARPCOMPONENT.UserAttributeLabels[ ( __FN_JOINNUM - 1 ) ]  ) ; 
+                USERATTRIBUTE_LABEL [ __FN_SLOT] . UpdateValue ( SIMPLSHARPCOMPONENT.UserAttributeLabels[ ( __FN_JOINNUM - 1 ) ]  ) ; 
                 __context__.SourceCodeLine = 386;
-                USERATTRIBUTE_DESCRIPTION [ __FN_N] . UpdateValue ( SIMPLSHARPCOMPONENT.UserAttributeDescriptions[ ( __FN_JOINNUM - 1 ) ]  ) ; 
+                USERATTRIBUTE_DESCRIPTION [ __FN_SLOT] . UpdateValue ( SIMPLSHARPCOMPONENT.UserAttributeDescriptions[ ( __FN_JOINNUM - 1 ) ]  ) ; 
                 __context__.SourceCodeLine = 387;
-                USERATTRIBUTE_TYPE [ __FN_N]  .Value = (ushort) ( SIMPLSHARPCOMPONENT.UserAttributeTypes[ ( __FN_JOINNUM - 1 ) ] ) ; 
+                USERATTRIBUTE_TYPE [ __FN_SLOT]  .Value = (ushort) ( SIMPLSHARPCOMPONENT.UserAttributeTypes[ ( __FN_JOINNUM - 1 ) ] ) ; 
                 __context__.SourceCodeLine = 388;
                 // This data type is what the send handler later uses to pick the setter for this
                 // slot.
-                USERATTRIBUTE_DATATYPE [ __FN_N]  .Value = (ushort) ( SIMPLSHARPCOMPONENT.UserAttributeDataTypes[ ( __FN_JOINNUM - 1 ) ] ) ; 
+                USERATTRIBUTE_DATATYPE [ __FN_SLOT]  .Value = (ushort) ( SIMPLSHARPCOMPONENT.UserAttributeDataTypes[ ( __FN_JOINNUM - 1 ) ] ) ; 
                 __context__.SourceCodeLine = 389;
-                USERATTRIBUTE_ISPERSISTENT [ __FN_N]  .Value = (ushort) ( SIMPLSHARPCOMPONENT.UserAttributeIsPersistent[ ( __FN_JOINNUM - 1 ) ] ) ; 
+                USERATTRIBUTE_ISPERSISTENT [ __FN_SLOT]  .Value = (ushort) ( SIMPLSHARPCOMPONENT.UserAttributeIsPersistent[ ( __FN_JOINNUM - 1 ) ] ) ; 
                 __context__.SourceCodeLine = 390;
-                USERATTRIBUTE_REQUIREDFORCONNECTION [ __FN_N]  .Value = (ushort) ( SIMPLSHARPCOMPONENT.UserAttributeRequiredForConnection[ ( __FN_JOINNUM - 1 ) ] ) ; 
+                USERATTRIBUTE_REQUIREDFORCONNECTION [ __FN_SLOT]  .Value = (ushort) ( SIMPLSHARPCOMPONENT.UserAttributeRequiredForConnection[ ( __FN_JOINNUM - 1 ) ] ) ; 
                 __context__.SourceCodeLine = 392;
                 // Only slots whose availability is exactly 1 are counted.
-                if ( Functions.TestForTrue  ( ( Functions.BoolToInt ( USERATTRIBUTE_ISAVAILABLE[ __FN_N ] .Value == 1))  ) ) 
+                if ( Functions.TestForTrue  ( ( Functions.BoolToInt ( USERATTRIBUTE_ISAVAILABLE[ __FN_SLOT ] .Value == 1))  ) ) 
                     { 
                     __context__.SourceCodeLine = 394;
                     __FN_COUNT = (ushort) ( (__FN_COUNT + 1) ) ; 
@@ -612,7 +612,7 @@ private object USERATTRIBUTEPREVPAGE_OnPush_25(Object __EventInfo__)
         {
         SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
         SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
-        ushort __FN_N = (ushort) 0;
+        ushort __FN_SLOT = (ushort) 0;
         ushort __FN_JOINNUM = (ushort) 0;
         ushort __FN_COUNT = (ushort) 0;
         __context__.SourceCodeLine = 408;
@@ -631,28 +631,28 @@ private object USERATTRIBUTEPREVPAGE_OnPush_25(Object __EventInfo__)
             __context__.SourceCodeLine = 415;
             Functions.Delay (  (int) ( 10 ) ) ; 
             __context__.SourceCodeLine = 417;
-            for ( __FN_N = 1; __FN_N <= 10; __FN_N++ )
+            for ( __FN_SLOT = 1; __FN_SLOT <= 10; __FN_SLOT++ )
                 { 
                 __context__.SourceCodeLine = 419;
                 // Same mapping as the forward handler: page 0 gives attribute numbers 1 to 10,
                 // which read table positions 0 to 9.
-                __FN_JOINNUM = (ushort) ( (USERATTRIBUTESCURRENTPAGENUM  .Value * 10) + __FN_N ) ; 
+                __FN_JOINNUM = (ushort) ( (USERATTRIBUTESCURRENTPAGENUM  .Value * 10) + __FN_SLOT ) ; 
                 __context__.SourceCodeLine = 420;
-                USERATTRIBUTE_ISAVAILABLE [ __FN_N]  .Value = (ushort) ( SIMPLSHARPCOMPONENT.UserAttributeIsAvailable[ ( __FN_JOINNUM - 1 ) ] ) ; 
+                USERATTRIBUTE_ISAVAILABLE [ __FN_SLOT]  .Value = (ushort) ( SIMPLSHARPCOMPONENT.UserAttributeIsAvailable[ ( __FN_JOINNUM - 1 ) ] ) ; 
                 __context__.SourceCodeLine = 421;
-                USERATTRIBUTE_LABEL [ __FN_N] . UpdateValue ( SIMPLSHARPCOMPONENT.UserAttributeLabels[ ( __FN_JOINNUM - 1 ) ]  ) ; 
+                USERATTRIBUTE_LABEL [ __FN_SLOT] . UpdateValue ( SIMPLSHARPCOMPONENT.UserAttributeLabels[ ( __FN_JOINNUM - 1 ) ]  ) ; 
                 __context__.SourceCodeLine = 422;
-                USERATTRIBUTE_DESCRIPTION [ __FN_N] . UpdateValue ( SIMPLSHARPCOMPONENT.UserAttributeDescriptions[ ( __FN_JOINNUM - 1 ) ]  ) ; 
+                USERATTRIBUTE_DESCRIPTION [ __FN_SLOT] . UpdateValue ( SIMPLSHARPCOMPONENT.UserAttributeDescriptions[ ( __FN_JOINNUM - 1 ) ]  ) ; 
                 __context__.SourceCodeLine = 423;
-                USERATTRIBUTE_TYPE [ __FN_N]  .Value = (ushort) ( SIMPLSHARPCOMPONENT.UserAttributeTypes[ ( __FN_JOINNUM - 1 ) ] ) ; 
+                USERATTRIBUTE_TYPE [ __FN_SLOT]  .Value = (ushort) ( SIMPLSHARPCOMPONENT.UserAttributeTypes[ ( __FN_JOINNUM - 1 ) ] ) ; 
                 __context__.SourceCodeLine = 424;
-                USERATTRIBUTE_DATATYPE [ __FN_N]  .Value = (ushort) ( SIMPLSHARPCOMPONENT.UserAttributeDataTypes[ ( __FN_JOINNUM - 1 ) ] ) ; 
+                USERATTRIBUTE_DATATYPE [ __FN_SLOT]  .Value = (ushort) ( SIMPLSHARPCOMPONENT.UserAttributeDataTypes[ ( __FN_JOINNUM - 1 ) ] ) ; 
                 __context__.SourceCodeLine = 425;
-                USERATTRIBUTE_ISPERSISTENT [ __FN_N]  .Value = (ushort) ( SIMPLSHARPCOMPONENT.UserAttributeIsPersistent[ ( __FN_JOINNUM - 1 ) ] ) ; 
+                USERATTRIBUTE_ISPERSISTENT [ __FN_SLOT]  .Value = (ushort) ( SIMPLSHARPCOMPONENT.UserAttributeIsPersistent[ ( __FN_JOINNUM - 1 ) ] ) ; 
                 __context__.SourceCodeLine = 426;
-                USERATTRIBUTE_REQUIREDFORCONNECTION [ __FN_N]  .Value = (ushort) ( SIMPLSHARPCOMPONENT.UserAttributeRequiredForConnection[ ( __FN_JOINNUM - 1 ) ] ) ; 
+                USERATTRIBUTE_REQUIREDFORCONNECTION [ __FN_SLOT]  .Value = (ushort) ( SIMPLSHARPCOMPONENT.UserAttributeRequiredForConnection[ ( __FN_JOINNUM - 1 ) ] ) ; 
                 __context__.SourceCodeLine = 428;
-                if ( Functions.TestForTrue  ( ( Functions.BoolToInt ( USERATTRIBUTE_ISAVAILABLE[ __FN_N ] .Value == 1))  ) ) 
+                if ( Functions.TestForTrue  ( ( Functions.BoolToInt ( USERATTRIBUTE_ISAVAILABLE[ __FN_SLOT ] .Value == 1))  ) ) 
                     { 
                     __context__.SourceCodeLine = 430;
                     __FN_COUNT = (ushort) ( (__FN_COUNT + 1) ) ; 

@@ -192,44 +192,44 @@ public void FUNCTIONBUTTONTEXTDELEGATE2(ushort INDEX, Crestron.SimplSharp.SimplS
             __context__.SourceCodeLine = 1025;
             // The index is widened to int once and then tested against each case in turn. For
             // example, INDEX 3 fails the first three tests and writes FUNCTIONBUTTON4TEXT.
-            int __SPLS_TMPVAR__SWITCHVAR__1__ = (int)(INDEX);
+            int __buttonIndex = (int)(INDEX);
             
-            if (Functions.TestForTrue(__SPLS_TMPVAR__SWITCHVAR__1__ == 0))
+            if (Functions.TestForTrue(__buttonIndex == 0))
             {
                     __context__.SourceCodeLine = 1029;
                     FUNCTIONBUTTON1TEXT  .UpdateValue ( BUTTONTEXT  .ToString ( ) ) ; 
             }
-            else if (Functions.TestForTrue(__SPLS_TMPVAR__SWITCHVAR__1__ == 1))
+            else if (Functions.TestForTrue(__buttonIndex == 1))
             {
                     __context__.SourceCodeLine = 1033;
                     FUNCTIONBUTTON2TEXT  .UpdateValue ( BUTTONTEXT  .ToString ( ) ) ; 
             }
-            else if (Functions.TestForTrue(__SPLS_TMPVAR__SWITCHVAR__1__ == 2))
+            else if (Functions.TestForTrue(__buttonIndex == 2))
             {
                     __context__.SourceCodeLine = 1037;
                     FUNCTIONBUTTON3TEXT  .UpdateValue ( BUTTONTEXT  .ToString ( ) ) ; 
             }
-            else if (Functions.TestForTrue(__SPLS_TMPVAR__SWITCHVAR__1__ == 3))
+            else if (Functions.TestForTrue(__buttonIndex == 3))
             {
                     __context__.SourceCodeLine = 1041;
                     FUNCTIONBUTTON4TEXT  .UpdateValue ( BUTTONTEXT  .ToString ( ) ) ; 
             }
-            else if (Functions.TestForTrue(__SPLS_TMPVAR__SWITCHVAR__1__ == 4))
+            else if (Functions.TestForTrue(__buttonIndex == 4))
             {
                     __context__.SourceCodeLine = 1045;
                     FUNCTIONBUTTON5TEXT  .UpdateValue ( BUTTONTEXT  .ToString ( ) ) ; 
             }
-            else if (Functions.TestForTrue(__SPLS_TMPVAR__SWITCHVAR__1__ == 5))
+            else if (Functions.TestForTrue(__buttonIndex == 5))
             {
                     __context__.SourceCodeLine = 1049;
                     FUNCTIONBUTTON6TEXT  .UpdateValue ( BUTTONTEXT  .ToString ( ) ) ; 
             }
-            else if (Functions.TestForTrue(__SPLS_TMPVAR__SWITCHVAR__1__ == 6))
+            else if (Functions.TestForTrue(__buttonIndex == 6))
             {
                     __context__.SourceCodeLine = 1053;
                     FUNCTIONBUTTON7TEXT  .UpdateValue ( BUTTONTEXT  .ToString ( ) ) ; 
             }
-            else if (Functions.TestForTrue(__SPLS_TMPVAR__SWITCHVAR__1__ == 7))
+            else if (Functions.TestForTrue(__buttonIndex == 7))
             {
                     __context__.SourceCodeLine = 1057;
                     FUNCTIONBUTTON8TEXT  .UpdateValue ( BUTTONTEXT  .ToString ( ) ) ; 
